@@ -1,5 +1,4 @@
 using ryCommonDb;
-using ryCommonDb.DataProvider;
 using System;
 
 namespace 开发辅助工具.Manager
