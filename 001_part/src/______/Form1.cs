@@ -122,7 +122,7 @@ namespace 开发辅助工具
 		
 		private void BtnTools_Click(object sender, EventArgs e)
 		{
-			FrmToolsSearch frmToolsSearch = new FrmToolsSearch();
+			FrmProjectSearch frmToolsSearch = new FrmProjectSearch();
 			frmToolsSearch.ShowDialog();
 		}
 

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Forms;
 using VPKSoft.ScintillaLexers;
 using ScintillaNET_FindReplaceDialog;
-using quadaDex;
 using Point = System.Drawing.Point;
 using mivoVio;
 

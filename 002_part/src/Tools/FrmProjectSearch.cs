@@ -43,6 +43,8 @@ namespace 开发辅助工具.Tools
         {
             DealWithVer_ON = this.ChkDealWithVer.Checked;
             AutoVer = this.CbbAutoVer.SelectedIndex;
+            string folder = this.TxtFolder.Text;
+            System.Threading.Tasks.Task.Run(() => AutoScan(folder));
         }
     }
 }

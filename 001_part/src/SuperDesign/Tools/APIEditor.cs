@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using ryCommon;
 using ryCommonDb;
 using SuperDesign.Tools.API;
-using SuperDesign.Tools.开发辅助工具;
 
 namespace SuperDesign.Tools
 {
+    using Manager = global::开发辅助工具.Manager;
     public partial class APIEditor : Form
     {
         public string SelectedPostDatas { get; set; } = "";

@@ -1,4 +1,3 @@
-using MyStructure;
 using System;
 using System.Data;
 using System.Drawing;
