@@ -140,16 +140,25 @@ namespace 开发辅助工具.Manager
             return path2;
         }
 
-        /// <summary>
-        /// Overwrites every DLL in folder and its subfolders with the same-named file from the
-        /// reference folders. DLLs with no match are left alone. Returns how many copies reported a
-        /// nonzero result.
-        /// </summary>
         public int UpdateDlls(string folder)
         {
-            int error = 0;
+            return UpdateDlls(folder, out _);
+        }
 
-            upd(folder);
+        /// <summary>
+        /// Overwrites every DLL in folder and its subfolders with the same-named file from the
+        /// reference folders. DLLs with no match are left alone, and a missing folder does nothing.
+        /// Returns how many copies reported a nonzero result; fails gets one "source -> target"
+        /// line for each of them.
+        /// </summary>
+        public int UpdateDlls(string folder, out string fails)
+        {
+            int error = 0;
+            var fail_text = "";
+
+            if (Directory.Exists(folder))
+                upd(folder);
+            fails = fail_text;
             return error;
 
             void upd(string _path)
@@ -163,7 +172,10 @@ namespace 开发辅助工具.Manager
                     if (dll_path != "")
                     {
                         if (RyFiles.CopyFile(dll_path, dlls[i]) != 0)
+                        {
                             error++;
+                            fail_text += dll_path + " -> " + dlls[i] + "\r\n";
+                        }
                     }
                 }
 
@@ -400,6 +412,33 @@ namespace 开发辅助工具.Manager
                 return "";
             }
             return "";
+        }
+
+        /// <summary>
+        /// Reads the AssemblyTitle, AssemblyDescription, AssemblyCompany, AssemblyProduct,
+        /// AssemblyCopyright, AssemblyVersion and AssemblyFileVersion lines of an AssemblyInfo file.
+        /// Lines starting with // are skipped; a missing file or attribute leaves its field "".
+        /// </summary>
+        public static VerInfo GetVerInfo(string AssemblyInfo_Path)
+        {
+            var info = new VerInfo();
+            var text2 = RyFiles.ReadAllLines(AssemblyInfo_Path);
+            for (var i = 0; i < text2.Length; i++)
+            {
+                if (text2[i].StartsWith("//"))
+                {
+                    continue;
+                }
+                // VerInfo's fields are the attribute names without "Assembly", so
+                // [assembly: AssemblyFileVersion("1.0")] fills FileVersion. Other attributes
+                // match no field and are passed over.
+                var name = text2[i].GetStr("[assembly: Assembly", "(\"");
+                if (name != "")
+                {
+                    typeof(VerInfo).GetProperty(name)?.SetValue(info, text2[i].GetStr("(\"", "\")]"));
+                }
+            }
+            return info;
         }
 
         /// <summary>
