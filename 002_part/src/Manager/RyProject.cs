@@ -1,6 +1,8 @@
 using ryCommon;
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Text;
 using System.Xml;
 using System.Xml.XPath;
@@ -15,6 +17,12 @@ namespace 开发辅助工具.Manager
     {
         public string CshapeBasePath { get; private set; } = "";
         public string ReferenceDllPath { get; private set; } = "";
+        public string ReactorPath { get; private set; } = "";
+
+        /// <summary>
+        /// Pack reports each step's text through this event, on Pack's own thread.
+        /// </summary>
+        public event EventHandler<string> OnStateChanged;
 
         public bool CopyDllToBin { get; set; } = false;
         public string BinFolder { get; set; } = "..\\..\\Bin";
@@ -45,6 +53,7 @@ namespace 开发辅助工具.Manager
                     st.SelectNodeBySet();
                     CshapeBasePath = st.GetAttrValue("CshapeBasePath");
                     ReferenceDllPath = st.GetAttrValue("ReferenceDll");
+                    ReactorPath = st.GetAttrValue("ReactorPath");
                 }
             }
             db.Free();
@@ -439,6 +448,83 @@ namespace 开发辅助工具.Manager
                 }
             }
             return info;
+        }
+
+        /// <summary>
+        /// Packs the project root that holds 查看项目.ryp. The Release output Bin\Release\engname\
+        /// is obfuscated in place when confuse is on, copied to Publish\OriginalFiles and trimmed by
+        /// Publish\Publish.set. That folder is zipped to Publish\Green\engname_version.zip, the
+        /// version read from Source\engname\Properties\AssemblyInfo.cs. A missing .ryp or Release
+        /// folder is reported and ends it early.
+        /// </summary>
+        public void Pack(string folder)
+        {
+            if (!File.Exists(folder + "\\查看项目.ryp"))
+            {
+                OnStateChanged?.Invoke(this, "找不到查看项目.ryp,不是有效的项目目录");
+                return;
+            }
+            var ini = new Ini(folder + "\\查看项目.ryp");
+            var engname = ini.ReadIni("project", "engname");
+            var release = folder + "\\Bin\\Release\\" + engname + "\\";
+            var original = folder + "\\Publish\\OriginalFiles\\";
+            if (!Directory.Exists(release))
+            {
+                OnStateChanged?.Invoke(this, "找不到Release输出目录");
+                return;
+            }
+
+            if (ini.ReadIni("project", "confuse", false))
+            {
+                // ReactorPath is the obfuscator program. It works on the list in
+                // Bin\混淆_Release.nrproj, whose paths are relative to Bin.
+                if (File.Exists(ReactorPath))
+                {
+                    OnStateChanged?.Invoke(this, "正在混淆");
+                    var pr = Process.Start(new ProcessStartInfo(ReactorPath, "-project \"" + folder + "\\Bin\\混淆_Release.nrproj\"")
+                    {
+                        WorkingDirectory = folder + "\\Bin",
+                        UseShellExecute = false
+                    });
+                    pr.WaitForExit();
+                }
+                else
+                {
+                    OnStateChanged?.Invoke(this, "未设置混淆程序,跳过混淆");
+                }
+            }
+
+            OnStateChanged?.Invoke(this, "正在生成输出底包");
+            RyFiles.DeleteFile(original);
+            RyFiles.CopyFile(release + "*", original);
+            // Publish.set: "del:X" deletes X from OriginalFiles, "copy:A->B" copies A from the
+            // Release folder to B in OriginalFiles. Comment lines (#) match neither.
+            var rules = RyFiles.ReadAllLines(folder + "\\Publish\\Publish.set");
+            for (var i = 0; i < rules.Length; i++)
+            {
+                var rule = rules[i].Trim();
+                var arrow = rule.IndexOf("->");
+                if (rule.StartsWith("del:"))
+                {
+                    RyFiles.DeleteFile(original + rule.Substring(4));
+                }
+                else if (rule.StartsWith("copy:") && arrow > 5)
+                {
+                    RyFiles.CopyFile(release + rule.Substring(5, arrow - 5), original + rule.Substring(arrow + 2));
+                }
+            }
+
+            OnStateChanged?.Invoke(this, "正在压缩绿色版");
+            var green = folder + "\\Publish\\Green\\";
+            var zip = engname + "_" + GetVerInfo(folder + "\\Source\\" + engname + "\\Properties\\AssemblyInfo.cs").Version + ".zip";
+            RyFiles.CreateDirectory(green + "HistoryVer");
+            // A zip of the same version is kept in HistoryVer rather than overwritten.
+            if (File.Exists(green + zip))
+            {
+                RyFiles.MoveFile(green + zip, green + "HistoryVer\\" + zip);
+            }
+            ZipFile.CreateFromDirectory(original, green + zip);
+            OnStateChanged?.Invoke(this, "打包完成");
         }
 
         /// <summary>
