@@ -144,6 +144,14 @@ namespace ryCommon
             catch { }
         }
         /// <summary>
+        /// 读取图片(不锁定文件),失败返回null
+        /// </summary>
+        public static System.Drawing.Image LoadPicFromFile(string path)
+        {
+            try { return System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(path))); }
+            catch { return null; }
+        }
+        /// <summary>
         /// 让控件接受拖放进来的文件
         /// </summary>
         public static DropDragHelper AddDropDrag(IntPtr handle)

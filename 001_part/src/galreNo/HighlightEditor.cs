@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Forms;
 using VPKSoft.ScintillaLexers;
 using ScintillaNET_FindReplaceDialog;
+using ryCommon;
 using Point = System.Drawing.Point;
 using mivoVio;
 

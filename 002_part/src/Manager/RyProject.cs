@@ -156,7 +156,7 @@ namespace 开发辅助工具.Manager
 
         /// <summary>
         /// Overwrites every DLL in folder and its subfolders with the same-named file from the
-        /// reference folders. DLLs with no match are left alone, and a missing folder does nothing.
+        /// reference folders. DLLs with no match are left alone.
         /// Returns how many copies reported a nonzero result; fails gets one "source -> target"
         /// line for each of them.
         /// </summary>
@@ -165,8 +165,7 @@ namespace 开发辅助工具.Manager
             int error = 0;
             var fail_text = "";
 
-            if (Directory.Exists(folder))
-                upd(folder);
+            upd(folder);
             fails = fail_text;
             return error;
 

@@ -149,6 +149,9 @@ namespace 开发辅助工具.Tools
             this.RbStrToASP = new System.Windows.Forms.RadioButton();
             this.TxtFromCode = new galreNo.Controls.RichTextBox2();
             this.highlightEditor1 = new galreNo.HighlightEditor();
+            this.components = new System.ComponentModel.Container();
+            this.menuRight1 = new renteLix.Model.MenuRight(this.components);
+            this.menuRight1.SourceContent = this;
             this.SuspendLayout();
             // 
             // RbStrToC
