@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ryCommonDb;
 using 开发辅助工具.Manager;
 
@@ -15,6 +18,15 @@ namespace 开发辅助工具.Tests
             string dir = Path.Combine(Path.GetTempPath(), "ryTest", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        /// <summary>
+        /// 换成一个新的空白用户数据库
+        /// </summary>
+        public static void FreshUserDb()
+        {
+            Obvitec_Db.User_SQLConn = NewFolder() + "\\UserDb\\MyDb.dat|";
+            Obvitec_Db.CreateUserTable();
         }
 
         /// <summary>
@@ -35,6 +47,49 @@ namespace 开发辅助工具.Tests
             rq.AddField("value", s.XMLText);
             db.ExecuteNonQuery(rq.GetInsertSQL(), rq);
             db.Free();
+        }
+    
+        /// <summary>
+        /// 下一个模态窗口(对话框、消息框)打开后,像用户那样对它操作;返回一个函数,取得那个窗口的文字
+        /// </summary>
+        public static Func<string> OnDialog(Action<Form> act)
+        {
+            string text = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                // Mono 的消息框自己画出文字,存在 msgbox_text 里
+                var msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                text = string.Join("|", new[] { f.Text, msg as string }.Concat(AllControls(f).Select(c => c.Text)).Where(t => !string.IsNullOrEmpty(t)));
+                act(f);
+            };
+            timer.Start();
+            return () => text;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> AllControls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+        }
+
+        /// <summary>
+        /// 取窗体里设计器生成的控件
+        /// </summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// 调用窗体的事件处理方法
+        /// </summary>
+        public static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         }
     }
 }
