@@ -1,4 +1,4 @@
-// 替身: 代替 DockPanelSuite 未由包提供的 VS2015LightTheme 主题(只画文档标签条,点击切换,右键出标签菜单)。
+// 替身: 代替 WeifenLuo.WinFormsUI.Docking 包里没有的 VS2015LightTheme 主题(只画文档标签条,点击切换,右键出标签菜单)。
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

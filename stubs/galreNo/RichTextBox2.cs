@@ -43,7 +43,7 @@ namespace galreNo.Controls
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            EmptyHint.Paint(this, ref m, emptyText);
+            EmptyHint.Paint(this, m.Msg, emptyText);
         }
     }
 }

@@ -36,16 +36,16 @@ namespace galreNo
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            EmptyHint.Paint(this, ref m, emptyText);
+            EmptyHint.Paint(this, m.Msg, emptyText);
         }
     }
 
     // 在 WM_PAINT 之后把提示文字画在空文本框上。
     internal static class EmptyHint
     {
-        public static void Paint(TextBoxBase box, ref Message m, string hint)
+        public static void Paint(TextBoxBase box, int msg, string hint)
         {
-            if (m.Msg == 0x000F && hint.Length != 0 && box.TextLength == 0)
+            if (msg == 0x000F && hint.Length != 0 && box.TextLength == 0)
             {
                 using (Graphics g = box.CreateGraphics())
                 {
