@@ -44,5 +44,27 @@ namespace 开发辅助工具.Tests
                 Obvitec_Db.IsCloseConfirm = true;
             }
         }
+    
+        [Fact]
+        public void LoadTrimsOldUrlsButSparesFavouritesAndRecentOnes()
+        {
+            TestEnv.FreshUserDb();
+            var db = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
+            db.ConnDb(Obvitec_Db.User_SQLConn);
+            // 1100 条,按点击数排名第 1001 到 1050 的是 x=1001..1050;其中 1010 是收藏,1020 是最近的
+            db.ExecuteNonQuery("WITH RECURSIVE c(x) AS (SELECT 1 UNION ALL SELECT x+1 FROM c WHERE x<1100) " +
+                "INSERT INTO Urls (Url,ClickCount,IsFav,editTime) SELECT 'u'||x, 2000-x, x=1010, CASE WHEN x=1020 THEN '2999-01-01' ELSE '2000-01-01' END FROM c");
+            using (var form = new Form1("", ""))
+            {
+                TestEnv.Call(form, "Form1_Load");
+            }
+            var left = db.ReadData("select Url from Urls").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToList();
+            db.Free();
+            Assert.Equal(1100 - 48, left.Count);
+            Assert.Contains("u1010", left);
+            Assert.Contains("u1020", left);
+            Assert.DoesNotContain("u1001", left);
+            Assert.Contains("u1051", left);
+        }
     }
 }
