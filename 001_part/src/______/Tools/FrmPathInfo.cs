@@ -403,13 +403,14 @@ namespace 开发辅助工具.Tools
                 ChangedOutputPath = false,
             };
             string sPath = GetBFFolderPath();
+            string _Fails = "";
             if (sPath != "")
             {
                 // Both returned counts are reported as failures, so zero means everything
                 // succeeded; only UpdateDlls supplies the failure text.
                 nCount += prj.UpdateCSproj(sPath + @"\Source");
+                nCount += prj.UpdateDlls(sPath + @"\Bin", out _Fails);
             }
-            nCount += prj.UpdateDlls(sPath + @"\Bin", out var _Fails);
             BtnUpdateDll.Enabled = true;
             if (nCount == 0)
             {
