@@ -172,7 +172,7 @@ namespace renteLix.Model
             {
                 // Only document tabs are closed; docked tool windows stay, and so does the active
                 // content, which this menu treats as the tab it was opened on.
-                if ((us[i].DockHandler.DockState == DockState.Document) && (SourceContent.DockPanel.ActiveContent != us[i]))
+                if ((us[i].DockHandler.DockState == DockState.Document) && (SourceContent.Pane.ActiveContent != us[i]))
                 {
                     us[i].DockHandler.Close();
                 }
