@@ -159,7 +159,7 @@ namespace 开发辅助工具.Manager
                 //.iss\shell\open
                 Microsoft.Win32.RegistryKey RK = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.ClassesRoot, Microsoft.Win32.RegistryView.Registry32);
                 //打开项
-                Microsoft.Win32.RegistryKey openKey = RK.OpenSubKey(ExtName + "\\shell", false);
+                Microsoft.Win32.RegistryKey openKey = RK.OpenSubKey(ExtName + "\\shell", true);
                 if (openKey != null)
                 {
                     Microsoft.Win32.RegistryKey opensNameKey = openKey.OpenSubKey(sName, false);
