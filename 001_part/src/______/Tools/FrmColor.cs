@@ -19,7 +19,7 @@ namespace 开发辅助工具.Tools
         public string CSharpColorToDelphiColor(Color csharpColor)
         {
             int argb = csharpColor.ToArgb();
-            int delphiColor = ((argb >> 16) + (argb & 0xFF00) + ((argb & 0xFF) << 16));
+            int delphiColor = (((argb >> 16) & 0xFF) + (argb & 0xFF00) + ((argb & 0xFF) << 16));
             Color delphiARGBColor = Color.FromArgb(delphiColor);
             return string.Format("${0:X2}{1:X2}{2:X2}{3:X2}", delphiARGBColor.A, delphiARGBColor.R, delphiARGBColor.G, delphiARGBColor.B);
         }
