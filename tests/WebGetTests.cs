@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -28,16 +27,16 @@ namespace 开发辅助工具.Tests
                 string getUrl = server.Url + "get?q=" + server.Id, postUrl = server.Url + "post" + server.Id;
                 Send(frm, getUrl, "GET", "");
                 Assert.Equal("GET /get?q=" + server.Id + " ", server.Last);
-                Assert.Equal("状态码: 200\n\n" + server.Last, Field<Control>(frm, "RichResponse").Text.Replace("\r", ""));
+                Assert.Equal("状态码: 200\n\n" + server.Last, TestEnv.Get<Control>(frm, "RichResponse").Text.Replace("\r", ""));
                 Send(frm, postUrl, "POST", "a=1&b=%E4%BD%A0");
                 Assert.Equal("POST /post" + server.Id + " a=1&b=%E4%BD%A0", server.Last);
 
                 // 从历史里选回GET那一条再发一次
-                var model = Field<XPTable.Models.TableModel>(frm, "tableModel1");
+                var model = TestEnv.Get<XPTable.Models.TableModel>(frm, "tableModel1");
                 int index = model.Rows.ToList().FindIndex(r => r.Cells[0].Text == getUrl);
                 model.Selections.AddCells(index, 0, index, 0);
-                Assert.Equal("GET", Field<Control>(frm, "CbbMethod").Text);
-                Call(frm, "BtnSend_Click");
+                Assert.Equal("GET", TestEnv.Get<Control>(frm, "CbbMethod").Text);
+                TestEnv.Call(frm, "BtnSend_Click");
                 Assert.Equal(3, server.Count);
                 Assert.Equal("2", UrlRow(getUrl)["ClickCount"].ToString());
                 var post = UrlRow(postUrl);
@@ -45,7 +44,7 @@ namespace 开发辅助工具.Tests
 
                 // 端口上没有服务时显示出错原因
                 Send(frm, "http://127.0.0.1:" + EchoServer.FreePort() + "/", "GET", "");
-                Assert.StartsWith("请求失败: ", Field<Control>(frm, "RichResponse").Text);
+                Assert.StartsWith("请求失败: ", TestEnv.Get<Control>(frm, "RichResponse").Text);
             }
         }
 
@@ -58,17 +57,17 @@ namespace 开发辅助工具.Tests
                 var uri = new Uri(server.Url + "api" + server.Id);
                 var editor = new APIEditor();
                 editor.LoadData(uri, "a=1&b=x");
-                var items = Field<ObjectListView>(editor, "LvPostData").ObjectsList.Cast<PostInfo>().ToList();
+                var items = TestEnv.Get<ObjectListView>(editor, "LvPostData").ObjectsList.Cast<PostInfo>().ToList();
                 items[0].Title = "编号";
                 items[1].Title = "内容";
                 items[1].ParamValue = "你 好";
-                Call(editor, "BtnOK_Click");
+                TestEnv.Call(editor, "BtnOK_Click");
                 string postdata = editor.SelectedPostDatas;
                 Assert.Equal("a=1&b=%E4%BD%A0+%E5%A5%BD", postdata);
 
                 editor = new APIEditor();
                 editor.LoadData(uri, "b=2&c=3");
-                Assert.Equal(new[] { "内容", "" }, Field<ObjectListView>(editor, "LvPostData").ObjectsList.Cast<PostInfo>().Select(p => p.Title));
+                Assert.Equal(new[] { "内容", "" }, TestEnv.Get<ObjectListView>(editor, "LvPostData").ObjectsList.Cast<PostInfo>().Select(p => p.Title));
 
                 var frm = new FrmWebGet();
                 Send(frm, uri.OriginalString, "POST", postdata);
@@ -78,10 +77,10 @@ namespace 开发辅助工具.Tests
 
         static void Send(FrmWebGet frm, string url, string method, string postdata)
         {
-            Field<Control>(frm, "TxtUrl").Text = url;
-            Field<ComboBox>(frm, "CbbMethod").Text = method;
-            Field<Control>(frm, "TxtPostdata").Text = postdata;
-            Call(frm, "BtnSend_Click");
+            TestEnv.Get<Control>(frm, "TxtUrl").Text = url;
+            TestEnv.Get<ComboBox>(frm, "CbbMethod").Text = method;
+            TestEnv.Get<Control>(frm, "TxtPostdata").Text = postdata;
+            TestEnv.Call(frm, "BtnSend_Click");
         }
 
         static DataRow UrlRow(string url)
@@ -93,16 +92,6 @@ namespace 开发辅助工具.Tests
             db.Free();
             Assert.Equal(1, ds.Tables[0].Rows.Count);
             return ds.Tables[0].Rows[0];
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string name)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>

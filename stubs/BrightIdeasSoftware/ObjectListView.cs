@@ -74,17 +74,20 @@ namespace BrightIdeasSoftware
         public event EventHandler<FormatCellEventArgs> FormatCell;
         public event CellEditEventHandler CellEditFinishing;
 
+        // 每行的对象存放在行的 Tag 里
+        private static IList Tags(IEnumerable items)
+        {
+            var list = new List<object>();
+            foreach (ListViewItem item in items)
+            {
+                list.Add(item.Tag);
+            }
+            return list;
+        }
+
         public IList ObjectsList
         {
-            get
-            {
-                var list = new List<object>();
-                foreach (ListViewItem item in Items)
-                {
-                    list.Add(item.Tag);
-                }
-                return list;
-            }
+            get { return Tags(Items); }
         }
 
         public object SelectedObject
@@ -94,15 +97,7 @@ namespace BrightIdeasSoftware
 
         public IList SelectedObjects
         {
-            get
-            {
-                var list = new List<object>();
-                foreach (ListViewItem item in SelectedItems)
-                {
-                    list.Add(item.Tag);
-                }
-                return list;
-            }
+            get { return Tags(SelectedItems); }
         }
 
         // 设计器代码在设置属性前后调用这一对方法。

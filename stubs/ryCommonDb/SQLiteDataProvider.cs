@@ -35,11 +35,11 @@ namespace ryCommonDb
     {
         public bool HaveData(DataSet ds)
         {
-            return ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0;
+            return ryCommon.VarExtension.HaveData(ds);
         }
         public DataRow GetData(DataSet ds)
         {
-            return ds.Tables[0].Rows[0];
+            return ryCommon.VarExtension.GetFirstRowData(ds);
         }
     }
     public class SQLiteDataProvider : IDbInterface
