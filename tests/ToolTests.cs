@@ -206,32 +206,48 @@ namespace 开发辅助工具.Tests
         [Fact]
         public void QrCodeIsCreatedDecodedFromItsFileAndFromTheScreen()
         {
-            using (var form = new FrmQrCode())
+            // 背景图从 Application.StartupPath\mod\qr_bg.jpg 读;测试时那里是测试宿主的文件夹
+            string bg = Path.Combine(Application.StartupPath, "mod", "qr_bg.jpg");
+            bool copied = !File.Exists(bg);
+            if (copied)
             {
-                string dir = TestEnv.NewFolder();
-                var result = TestEnv.Get<Control>(form, "TxtToResult");
-                var path = TestEnv.Get<Control>(form, "TxtQrCodePath");
-                TestEnv.Get<Control>(form, "TxtFromStr").Text = "二维码 QR 123";
-                TestEnv.Call(form, "BtnCreate_Click");
-                TestEnv.Get<PictureBox>(form, "pictureBox1").Image.Save(dir + "/qr.png");
-                path.Text = dir + "/qr.png";
-                TestEnv.Call(form, "BtnAnaly_Click");
-                Assert.Equal("二维码 QR 123", result.Text);
+                Directory.CreateDirectory(Path.GetDirectoryName(bg));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mod", "qr_bg.jpg"), bg);
+            }
+            try
+            {
+                using (var form = new FrmQrCode())
+                {
+                    string dir = TestEnv.NewFolder();
+                    var result = TestEnv.Get<Control>(form, "TxtToResult");
+                    var path = TestEnv.Get<Control>(form, "TxtQrCodePath");
+                    TestEnv.Get<Control>(form, "TxtFromStr").Text = "二维码 QR 123";
+                    TestEnv.Call(form, "BtnCreate_Click");
+                    Assert.Equal(new Size(306, 306), TestEnv.Get<PictureBox>(form, "pictureBox1").Image.Size);
+                    TestEnv.Get<PictureBox>(form, "pictureBox1").Image.Save(dir + "/qr.png");
+                    path.Text = dir + "/qr.png";
+                    TestEnv.Call(form, "BtnAnaly_Click");
+                    Assert.Equal("二维码 QR 123", result.Text);
 
-                // 截图: 解析页上显示着二维码
-                form.Show();
-                TestEnv.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
-                Application.DoEvents();
-                result.Text = "";
-                TestEnv.Call(form, "BtnCapture_Click");
-                Assert.Equal("二维码 QR 123", result.Text);
+                    // 截图: 解析页上显示着二维码
+                    form.Show();
+                    TestEnv.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    result.Text = "";
+                    TestEnv.Call(form, "BtnCapture_Click");
+                    Assert.Equal("二维码 QR 123", result.Text);
 
-                // 不是图片的文件清空结果
-                File.WriteAllText(dir + "/bad.png", "not an image");
-                path.Text = dir + "/bad.png";
-                TestEnv.Call(form, "BtnAnaly_Click");
-                Assert.Equal("", result.Text);
-                Assert.Null(TestEnv.Get<PictureBox>(form, "pictureBox2").Image);
+                    // 不是图片的文件清空结果
+                    File.WriteAllText(dir + "/bad.png", "not an image");
+                    path.Text = dir + "/bad.png";
+                    TestEnv.Call(form, "BtnAnaly_Click");
+                    Assert.Equal("", result.Text);
+                    Assert.Null(TestEnv.Get<PictureBox>(form, "pictureBox2").Image);
+                }
+            }
+            finally
+            {
+                if (copied) File.Delete(bg);
             }
         }
     }
