@@ -245,14 +245,8 @@ namespace 开发辅助工具.Tests
             Write(Path.Combine(template, "frmmain.Designer.cs"), "new Obvitec_Project.Properties.Resources()");
             Write(Path.Combine(template, "obj", "x.cache"), "");
             TestEnv.SaveSetting(template, refDir);
-            // 创建项目从 Application.StartupPath\SysDb 读模板;测试时那里是测试宿主的文件夹
-            string sysDb = Path.Combine(Application.StartupPath, "SysDb");
-            bool copied = !Directory.Exists(sysDb);
-            if (copied)
-            {
-                ryCommon.RyFiles.CopyFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SysDb"), sysDb);
-            }
-            try
+            // 创建项目从 Application.StartupPath\SysDb 读模板
+            TestEnv.BesideHost("SysDb", sysDb =>
             {
                 string folder = TestEnv.NewFolder();
                 using (var frm = new FrmCreateProject())
@@ -284,14 +278,7 @@ namespace 开发辅助工具.Tests
                 Assert.Equal("namespace MyTool.Properties {}", Read(src, "Properties", "Resources.Designer.cs"));
                 Assert.Contains("<AssemblyName>MyTool</AssemblyName>", Read(src, "My Tool.csproj"));
                 Assert.Contains("<OutputPath>..\\..\\Bin\\Debug\\My Tool\\</OutputPath>", Read(src, "My Tool.csproj"));
-            }
-            finally
-            {
-                if (copied)
-                {
-                    Directory.Delete(sysDb, true);
-                }
-            }
+            });
         }
 
         [Fact]

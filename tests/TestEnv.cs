@@ -21,6 +21,31 @@ namespace 开发辅助工具.Tests
         }
 
         /// <summary>
+        /// 程序从 Application.StartupPath 读旁边的文件夹;测试时那里是测试宿主的文件夹,
+        /// 没有就从测试输出复制过去,跑完 test 再删掉
+        /// </summary>
+        public static void BesideHost(string folder, Action<string> test)
+        {
+            string path = Path.Combine(Application.StartupPath, folder);
+            bool copied = !Directory.Exists(path);
+            if (copied)
+            {
+                ryCommon.RyFiles.CopyFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder), path);
+            }
+            try
+            {
+                test(path);
+            }
+            finally
+            {
+                if (copied)
+                {
+                    Directory.Delete(path, true);
+                }
+            }
+        }
+
+        /// <summary>
         /// 换成一个新的空白用户数据库
         /// </summary>
         public static void FreshUserDb()

@@ -206,15 +206,8 @@ namespace 开发辅助工具.Tests
         [Fact]
         public void QrCodeIsCreatedDecodedFromItsFileAndFromTheScreen()
         {
-            // 背景图从 Application.StartupPath\mod\qr_bg.jpg 读;测试时那里是测试宿主的文件夹
-            string bg = Path.Combine(Application.StartupPath, "mod", "qr_bg.jpg");
-            bool copied = !File.Exists(bg);
-            if (copied)
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(bg));
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mod", "qr_bg.jpg"), bg);
-            }
-            try
+            // 背景图从 Application.StartupPath\mod\qr_bg.jpg 读
+            TestEnv.BesideHost("mod", _ =>
             {
                 using (var form = new FrmQrCode())
                 {
@@ -244,11 +237,7 @@ namespace 开发辅助工具.Tests
                     Assert.Equal("", result.Text);
                     Assert.Null(TestEnv.Get<PictureBox>(form, "pictureBox2").Image);
                 }
-            }
-            finally
-            {
-                if (copied) File.Delete(bg);
-            }
+            });
         }
     }
 }
