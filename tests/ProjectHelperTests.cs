@@ -29,7 +29,7 @@ namespace 开发辅助工具.Tests
             Write(Path.Combine(root, "Source", "App", "App.csproj"), "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\">" +
                 "<PropertyGroup><AssemblyName>App</AssemblyName></PropertyGroup>" +
                 "<PropertyGroup><OutputPath>..\\..\\Bin\\Debug\\App\\</OutputPath><DefineConstants>DEBUG;TRACE;DY</DefineConstants></PropertyGroup>" +
-                "<PropertyGroup><OutputPath>..\\..\\Bin\\Release\\App\\</OutputPath></PropertyGroup>" +
+                "<PropertyGroup><OutputPath>..\\..\\Bin\\Release\\App\\</OutputPath><DefineConstants>TRACE;DY</DefineConstants></PropertyGroup>" +
                 "<ItemGroup><Reference Include=\"Lib\"><HintPath>..\\..\\Bin\\Debug\\App\\Lib.dll</HintPath></Reference></ItemGroup></Project>");
             Write(Path.Combine(root, "Source", "App", "Properties", "AssemblyInfo.cs"), "[assembly: AssemblyTitle(\"App\")]\r\n[assembly: AssemblyVersion(\"1.0.1901.0101\")]\r\n[assembly: AssemblyFileVersion(\"1.0.1901.0101\")]");
             Write(Path.Combine(root, "Bin", "Debug", "App", "Lib.dll"), "old");
@@ -107,6 +107,7 @@ namespace 开发辅助工具.Tests
                 TestEnv.Call(frm, "BtnSave2_Click");
                 Assert.Contains("保存成功。", text());
                 Assert.Contains("<DefineConstants>DEBUG;TRACE;TEST;PERSONAL</DefineConstants>", Read(root, "Source", "App", "App.csproj"));
+                Assert.Contains("<DefineConstants>TRACE;TEST;PERSONAL</DefineConstants>", Read(root, "Source", "App", "App.csproj"));
 
                 TestEnv.Get<Control>(frm, "TxtName").Text = "新名称";
                 TestEnv.Get<CheckBox>(frm, "ChkConfuse").Checked = true;
@@ -117,6 +118,22 @@ namespace 开发辅助工具.Tests
                 Assert.Equal("新名称", ini.ReadIni("project", "name"));
                 Assert.True(ini.ReadIni("project", "confuse", false));
             });
+        }
+
+        [Fact]
+        public void ProjectWindowWithoutAProjectSaysSoInsteadOfThrowing()
+        {
+            using (var frm = new FrmProject(""))
+            {
+                TestEnv.Call(frm, "BtnSave_Click");
+                TestEnv.Call(frm, "BtnRepairFolder_Click");
+                foreach (var button in new[] { "BtnSave2_Click", "BtnUpdateVer_Click" })
+                {
+                    var text = TestEnv.OnDialog(f => f.Close());
+                    TestEnv.Call(frm, button);
+                    Assert.Contains("当前项目无效", text());
+                }
+            }
         }
 
         [Fact]
@@ -218,7 +235,7 @@ namespace 开发辅助工具.Tests
         }
 
         [Fact]
-        public void OpenWithoutRypUpdatesNothingAndDoesNotThrow()
+        public void OpenWithoutRypAtTheRootOrWithoutSourceDoesNotThrow()
         {
             NewTree(out _);
             Start<FrmPathInfo>(TestEnv.NewFolder(), "open", frm =>
@@ -229,6 +246,12 @@ namespace 开发辅助工具.Tests
                 TestEnv.Call(frm, "BtnUpdateDll_Click");
                 Assert.Contains("更新dll完成。", text());
             });
+            Start<FrmPathInfo>("/", "open", frm => Assert.Equal("", TestEnv.Get<Control>(frm, "TxtFolder").Text));
+            // 只有 查看项目.ryp、还没有 Source 的项目:插入更新日志什么也不做
+            string root = TestEnv.NewFolder();
+            Write(Path.Combine(root, "查看项目.ryp"), "[project]\r\nname=空项目");
+            Start<FrmPathInfo>(root, "open", frm => TestEnv.Call(frm, "BtnInsertUpdate_Click"));
+            Assert.False(File.Exists(Path.Combine(root, "CHANGELOG.md")));
         }
 
         [Fact]
@@ -291,17 +314,17 @@ namespace 开发辅助工具.Tests
             {
                 using (var frm = new FrmMessageBox())
                 {
-                    TestEnv.Get<Control>(frm, "CbbTitle").Text = "提示";
-                    TestEnv.Get<Control>(frm, "TxtContent").Text = "是否\"继续\"";
+                    TestEnv.Get<Control>(frm, "CbbTitle").Text = "\"提示\"";
+                    TestEnv.Get<Control>(frm, "TxtContent").Text = "是否\"继续\"C:\\";
                     TestEnv.Get<RadioButton>(frm, "RbIconQuestion").Checked = true;
                     TestEnv.Get<RadioButton>(frm, "RbBtnYesNo").Checked = true;
                     TestEnv.Get<CheckBox>(frm, "ChkResultYes").Checked = true;
                     var preview = TestEnv.OnDialog(f => f.DialogResult = DialogResult.Yes);
                     TestEnv.Call(frm, "BtnCreate_Click");
-                    Assert.Contains("是否\\\"继续\\\"", preview());
+                    Assert.Contains("是否\\\"继续\\\"C:\\\\", preview());
                     Assert.Equal(DialogResult.OK, frm.DialogResult);
                 }
-                Assert.Equal("switch(MessageBox.Show(\"是否\\\"继续\\\"\",\"提示\",MessageBoxButtons.YesNo,MessageBoxIcon.Question))\r\n{\r\n   case DialogResult.Yes:\r\n        break;\r\n}",
+                Assert.Equal("switch(MessageBox.Show(\"是否\\\"继续\\\"C:\\\\\",\"\\\"提示\\\"\",MessageBoxButtons.YesNo,MessageBoxIcon.Question))\r\n{\r\n   case DialogResult.Yes:\r\n        break;\r\n}",
                     Clipboard.GetText());
             }
             finally

@@ -46,6 +46,15 @@ namespace 开发辅助工具.Tests
             Assert.Contains("<AssemblyName>NewApp</AssemblyName>", text);
             Assert.Contains("<OutputPath>..\\..\\Bin\\Release\\New App\\</OutputPath>", text);
             Assert.DoesNotContain("xmlns=\"\"", text);
+
+            // 没有 OutputPath 的项目,dll 复制到 BinFolder 下的 Debug
+            string proj2 = Path.Combine(dir, "Source", "App2", "App2.csproj");
+            Directory.CreateDirectory(Path.GetDirectoryName(proj2));
+            File.WriteAllText(proj2, "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\"><PropertyGroup /><PropertyGroup />" +
+                "<ItemGroup><Reference Include=\"Lib\"><HintPath>..\\packages\\Lib.dll</HintPath></Reference></ItemGroup></Project>");
+            new RyProject { CopyDllToBin = true }.SetCSproj(proj2, "");
+            Assert.Contains("<HintPath>..\\..\\Bin\\Debug\\Lib.dll</HintPath>", File.ReadAllText(proj2));
+            Assert.True(File.Exists(Path.Combine(dir, "Bin", "Debug", "Lib.dll")));
         }
     }
 }

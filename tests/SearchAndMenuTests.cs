@@ -153,16 +153,20 @@ namespace 开发辅助工具.Tests
                 using (var form = new Form1("", ""))
                 {
                     form.Show();
+                    // 一个自己不肯关闭的标签(比如还有没保存的内容)留下来
+                    var keeper = new DockContent();
+                    keeper.FormClosing += (s, e) => e.Cancel = true;
+                    keeper.Show(form.Controls.OfType<DockPanel>().Single());
                     var asked = TestEnv.OnDialog(f => f.DialogResult = DialogResult.OK);
                     ClickTabMenu(form, "FrmXpath", 1);
                     Assert.Contains("是否确定要关闭", asked());
-                    Assert.Equal(new[] { "FrmXpath" }, Docked(form));
+                    Assert.Equal(new[] { "FrmXpath", "DockContent" }, Docked(form));
                     Assert.True(Obvitec_Db.IsCloseConfirm);
 
                     asked = TestEnv.OnDialog(f => f.DialogResult = DialogResult.OK);
                     ClickTabMenu(form, "FrmXpath", 0);
                     Assert.Contains("是否确定要关闭", asked());
-                    Assert.Empty(Docked(form));
+                    Assert.Equal(new[] { "DockContent" }, Docked(form));
                 }
             }
             finally

@@ -37,10 +37,19 @@ namespace 开发辅助工具.Tests
                 using (var form = new Form1("", ""))
                 {
                     form.Show();
-                    var values = new[] { "/base/项目", "/dll/a" + Environment.NewLine + "/dll/b", "/reactor/r.exe", "/rar/WinRAR.exe" };
+                    string rar = Path.Combine(TestEnv.NewFolder(), "WinRAR.exe");
+                    File.WriteAllText(rar, "");
+                    var values = new[] { "/base/项目", "/dll/a" + Environment.NewLine + "/dll/b", "/reactor/r.exe", rar };
                     var shown = TestEnv.OnDialog(f =>
                     {
-                        for (int i = 0; i < 4; i++) TestEnv.Get<TextBox>(f, PathBoxes[i]).Text = values[i];
+                        for (int i = 0; i < 3; i++) TestEnv.Get<TextBox>(f, PathBoxes[i]).Text = values[i];
+                        // WinRAR 的路径用“浏览”在打开文件的对话框里选
+                        TestEnv.OnDialog(d =>
+                        {
+                            TestEnv.AllControls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = rar;
+                            TestEnv.AllControls(d).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        });
+                        TestEnv.Call(f, "BtnWinRARPath_Click");
                         TestEnv.Call(f, "BtnOK_Click");
                     });
                     TestEnv.Get<Button>(form, "BtnSetting").PerformClick();

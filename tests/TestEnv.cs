@@ -96,7 +96,7 @@ namespace 开发辅助工具.Tests
             return () => text;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control c)
+        public static System.Collections.Generic.IEnumerable<Control> AllControls(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
         }

@@ -133,22 +133,28 @@ namespace 开发辅助工具.Tests
                 Assert.Equal(new[] { "6", "5", "1", "2", "1" }, counts);
                 TestEnv.Get<Control>(form, "TxtFromCode").Text = "汉字12";
                 Assert.StartsWith("字节数:            6个", editor.Text);
+                // 打开时焦点在结果编辑框里
+                form.Show();
+                Application.DoEvents();
+                Assert.True(editor.Focused);
             }
         }
 
         [Fact]
-        public void StrToCodeEscapesQuotesAndSplitsLines()
+        public void StrToCodeEscapesQuotesAndBackslashesAndSplitsLines()
         {
             using (var form = new FrmStrToCode())
             {
                 var editor = TestEnv.Get<galreNo.HighlightEditor>(form, "highlightEditor1");
-                TestEnv.Get<Control>(form, "TxtFromCode").Text = "a\"b\r\nc";
-                Assert.Equal(" StringBuilder sb = new StringBuilder();\r\n sb.Append(\"a\\\"b\");\r\n sb.Append(\"c\");", editor.Text);
+                TestEnv.Get<Control>(form, "TxtFromCode").Text = "a\"\\b\r\nc";
+                Assert.Equal(" StringBuilder sb = new StringBuilder();\r\n sb.Append(\"a\\\"\\\\b\");\r\n sb.Append(\"c\");", editor.Text);
+                TestEnv.Get<RadioButton>(form, "RbStrToJS").Checked = true;
+                Assert.Equal("var sb=\"a\\\"\\\\b\";\r\n sb=sb+\"c\";", editor.Text);
                 TestEnv.Get<RadioButton>(form, "RbStrToASP").Checked = true;
-                Assert.Equal("sb=\"a\"\"b\" & vbCrLf \r\nsb=sb & \"c\"", editor.Text);
+                Assert.Equal("sb=\"a\"\"\\b\" & vbCrLf \r\nsb=sb & \"c\"", editor.Text);
                 TestEnv.Get<RadioButton>(form, "RbStrToQuickJS").Checked = true;
-                TestEnv.Get<Control>(form, "TxtFromCode").Text = "</script>";
-                Assert.Equal("<script>\r\nvar sb=\"</scr\"+\"ipt>\"; document.write(sb);\r\n</script>", editor.Text);
+                TestEnv.Get<Control>(form, "TxtFromCode").Text = "</script>\\";
+                Assert.Equal("<script>\r\nvar sb=\"</scr\"+\"ipt>\\\\\"; document.write(sb);\r\n</script>", editor.Text);
             }
         }
 

@@ -72,6 +72,22 @@ namespace 开发辅助工具.Tests
                 var frm = new FrmWebGet();
                 Send(frm, uri.OriginalString, "POST", postdata);
                 Assert.Equal("POST " + uri.PathAndQuery + " " + postdata, server.Last);
+
+                // 数据库连不上时说明原因,窗口不以“确定”关闭
+                string conn = Obvitec_Db.User_SQLConn, file = Path.Combine(TestEnv.NewFolder(), "f");
+                File.WriteAllText(file, "");
+                Obvitec_Db.User_SQLConn = file + "\\UserDb\\MyDb.dat|";
+                try
+                {
+                    var text = TestEnv.OnDialog(f => f.Close());
+                    TestEnv.Call(editor, "BtnOK_Click");
+                    Assert.Contains("连接数据库失败", text());
+                    Assert.NotEqual(DialogResult.OK, editor.DialogResult);
+                }
+                finally
+                {
+                    Obvitec_Db.User_SQLConn = conn;
+                }
             }
         }
 

@@ -123,6 +123,7 @@ namespace 开发辅助工具
         {
             FrmToolsSearch frm = new FrmToolsSearch();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void RySearch1_OnTextChanged(object sender, EventArgs e)
@@ -155,11 +156,11 @@ namespace 开发辅助工具
                     newrow.Cells.Add(newCell);
                     tableModel1.Rows.Add(newrow);
                 }
-                DbIf.Free();
                 textColumn4.Text = "工具名称("+ tableModel1.Rows.Count + ")";
                 // The list is shown only when something matched.
                 this.table1.Visible = tableModel1.Rows.Count != 0;
             }
+            DbIf.Free();
             
         }
 

@@ -87,11 +87,12 @@ namespace 开发辅助工具
 
         private void BtnCreate_Click(object sender, EventArgs e)
         {
-            string sTitle = CbbTitle.Text.Replace("\r", "").Replace("\n", "");
-            // Content is escaped so it can sit inside a C# string literal: a line break becomes
-            // \r\n and a quote becomes \". The title only loses its line breaks. Both the preview
-            // and the generated code use these edited strings.
-            string sContent = TxtContent.Text.Replace("\r", "\\r").Replace("\n", "\\n").Replace("\"", "\\\"");
+            string sTitle = CbbTitle.Text.Replace("\r", "").Replace("\n", "").Replace("\\", "\\\\").Replace("\"", "\\\"");
+            // Content is escaped so it can sit inside a C# string literal: a backslash is doubled,
+            // a line break becomes \r\n and a quote becomes \". The title loses its line breaks and
+            // gets the same backslash and quote escapes. Both the preview and the generated code
+            // use these edited strings.
+            string sContent = TxtContent.Text.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\"", "\\\"");
 
 
             //生成对话框---------------------------------------
@@ -133,8 +134,8 @@ namespace 开发辅助工具
             MessageBoxIcon icon = MessageBoxIcon.None;
             MessageBoxDefaultButton defaultBtn = MessageBoxDefaultButton.Button1;
             // rOptions stays empty unless ChkTopMost is checked, so the generated code passes
-            // options only in that case, while the preview always passes this value.
-            MessageBoxOptions options = MessageBoxOptions.DefaultDesktopOnly;//默认
+            // options only in that case, and the preview likewise passes none unless it is checked.
+            MessageBoxOptions options = 0;//默认
 
             List<DialogResult> listResult = new List<DialogResult>();
             string rBuuton = "";

@@ -106,10 +106,10 @@ namespace ScintillaNET
             }
         }
 
-        // 2380 = SCI_SETFOCUS
+        // 2380 = SCI_SETFOCUS,wParam 是焦点状态
         public IntPtr DirectMessage(int msg, IntPtr wParam, IntPtr lParam)
         {
-            if (msg == 2380)
+            if (msg == 2380 && wParam != IntPtr.Zero)
             {
                 Focus();
             }

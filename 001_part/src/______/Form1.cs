@@ -124,6 +124,7 @@ namespace 开发辅助工具
 		{
 			FrmProjectSearch frmToolsSearch = new FrmProjectSearch();
 			frmToolsSearch.ShowDialog();
+			frmToolsSearch.Dispose();
 		}
 
 		private void RySearch1_OnTextChanged(object sender, EventArgs e)
@@ -155,10 +156,10 @@ namespace 开发辅助工具
 					newRow.Cells.Add(cell);
 					tableModel1.Rows.Add(newRow);
 				}
-				DataLink.Free();
 				textColumn4.Text = "工具名称(" + tableModel1.Rows.Count.ToString() + ")";
 				table1.Visible = tableModel1.Rows.Count!=0;
 			}
+			DataLink.Free();
 		}
 
 		private void RySearch1_KeyDown(object sender, KeyEventArgs e)

@@ -34,13 +34,14 @@ namespace 开发辅助工具
                 }
                 else
                 {
-                    // A missing file and a load error both return the requesting assembly.
-                    return args.RequestingAssembly;
+                    // A missing file and a load error both return null, so the usual load
+                    // failure is reported.
+                    return null;
                 }
             }
             catch (Exception)
             {
-                return args.RequestingAssembly;
+                return null;
             }
         }
     }

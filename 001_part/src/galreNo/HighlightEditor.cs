@@ -47,8 +47,9 @@ namespace galreNo
         }
         public void SetFocus()
         {
-            // Sends Scintilla message 2380 directly, as the trailing comment labels it.
-            this.DirectMessage(2380, IntPtr.Zero, IntPtr.Zero); // SetFocus
+            // Sends Scintilla message 2380 directly, as the trailing comment labels it; its first
+            // argument is the focus state, so 1 means the editor has the focus.
+            this.DirectMessage(2380, new IntPtr(1), IntPtr.Zero); // SetFocus
         }
         private void HighlightEditor_KeyDown(object sender, KeyEventArgs e)
         {

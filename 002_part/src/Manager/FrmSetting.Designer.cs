@@ -41,6 +41,7 @@ namespace 开发辅助工具.Manager
             this.BtnOK = new galreNo.ButtonEx();
             this.BtnCancel = new galreNo.ButtonEx();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.ChkAss_Ryp = new System.Windows.Forms.CheckBox();
@@ -293,6 +294,10 @@ namespace 开发辅助工具.Manager
             this.ChkAss_Folder.Text = "关联文件夹右键菜单";
             this.ChkAss_Folder.UseVisualStyleBackColor = true;
             // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "程序|*.exe";
+            // 
             // FrmSetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -324,6 +329,7 @@ namespace 开发辅助工具.Manager
         private galreNo.ButtonEx BtnOK;
         private galreNo.ButtonEx BtnCancel;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.ToolTip toolTip1;
         private galreNo.TextBoxEx2 TxtReferenceDll;
         private System.Windows.Forms.Label label2;

@@ -153,7 +153,7 @@ namespace 开发辅助工具.Manager
             {
                 RegistryKey regRoot = RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry32);
                 // A missing shell or sName key counts as already removed and still returns true.
-                RegistryKey root = regRoot.OpenSubKey(ExtName + "\\shell", false);
+                RegistryKey root = regRoot.OpenSubKey(ExtName + "\\shell", true);
                 if (root != null)
                 {
                     RegistryKey del = root.OpenSubKey(sName, false);
@@ -213,19 +213,19 @@ namespace 开发辅助工具.Manager
 
         private void BtnReactorPath_Click(object sender, EventArgs e)
         {
-            this.folderBrowserDialog1.SelectedPath = this.TxtReactorPath.Text;
-            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            this.openFileDialog1.FileName = this.TxtReactorPath.Text;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                this.TxtReactorPath.Text = folderBrowserDialog1.SelectedPath;
+                this.TxtReactorPath.Text = openFileDialog1.FileName;
             }
         }
 
         private void BtnWinRARPath_Click(object sender, EventArgs e)
         {
-            this.folderBrowserDialog1.SelectedPath = this.TxtWinRARPath.Text;
-            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            this.openFileDialog1.FileName = this.TxtWinRARPath.Text;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                this.TxtWinRARPath.Text = folderBrowserDialog1.SelectedPath;
+                this.TxtWinRARPath.Text = openFileDialog1.FileName;
             }
         }
     }

@@ -73,6 +73,7 @@ namespace 开发辅助工具.Manager
                 quick_SQL.AddField("addTime", DateTime.Now);
                 db.CreateDb(quick_SQL);
             }
+            db.Free();
         }
 
 
@@ -120,6 +121,7 @@ namespace 开发辅助工具.Manager
                 quick_SQL.AddField("addTime", DateTime.Now);
                 db.CreateDb(quick_SQL);
             }
+            db.Free();
         }
     }
 }

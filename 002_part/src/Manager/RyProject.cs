@@ -142,7 +142,8 @@ namespace 开发辅助工具.Manager
                 project_folder = Path.GetDirectoryName(project_folder.TrimEnd('\\'));
                 path += "..\\";
 
-                if (project_folder == "")
+                // 盘符根目录的上一级是 null
+                if (string.IsNullOrEmpty(project_folder))
                     break;
             }
 
@@ -241,6 +242,7 @@ namespace 开发辅助工具.Manager
             // The old Debug output path is read before it is overwritten, with a trailing
             // backslash added. Hint paths and copies below follow this old value, not BinFolder.
             // Example: BinFolder "..\..\Bin" with name "Foo" writes "..\..\Bin\Debug\Foo\".
+            // A missing OutputPath leaves only that backslash, and BinFolder is used instead.
             var outputpath = GetNodeValue("d:Project//d:PropertyGroup[2]//d:OutputPath").TrimEnd('\\') + "\\";
 
             if (ChangedOutputPath)
@@ -249,7 +251,7 @@ namespace 开发辅助工具.Manager
                 UpdateReferences("d:Project//d:PropertyGroup[3]//d:OutputPath", BinFolder.TrimEnd('\\') + "\\Release\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\"));
             }
 
-            if (outputpath == "")
+            if (outputpath == "\\")
                 outputpath = BinFolder.TrimEnd('\\') + "\\Debug\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\");
 
             //获得 Reference 对应的 HintPath节点

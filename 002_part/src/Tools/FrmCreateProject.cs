@@ -72,6 +72,11 @@ namespace 开发辅助工具.Tools
             var folder = this.TxtFolder.Text.TrimEnd('\\');
             var projectname = this.TxtProjectName.Text;
             var projectengname = this.TxtProjectEngName.Text;
+            if (folder == "")
+            {
+                MessageBox.Show("请选择项目所在的文件夹", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             if (!RyFiles.IsValidFileName(projectname))
             {
                 MessageBox.Show("无效的项目名称(中文)", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

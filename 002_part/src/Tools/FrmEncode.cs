@@ -153,6 +153,7 @@ namespace 开发辅助工具.Tools {
             if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 TxtCode.Text = f.richTextBox1.Text;
             }
+            f.Dispose();
         }
 
         internal static string ToUnicodeEscape(string text) {

@@ -441,11 +441,11 @@ namespace 开发辅助工具.Tools
                     else
                     {
                         // Scalars and nested arrays are not expanded. The element's text becomes a
-                        // single child, and the tag keeps it in name with value left empty, so
-                        // "copy key" returns the element text and "copy value" returns "". For
+                        // single child, and the tag keeps the index as name and the text as value, so
+                        // "copy key" returns the index and "copy value" the element text. For
                         // example, [1,"a"] gives nodes 0→1 and 1→a.
                         node.Nodes.Add(jar[i].ToString());
-                        node.Tag = new JsonInfo { name = jar[i].ToString() };
+                        node.Tag = new JsonInfo { name = i.ToString(), value = jar[i].ToString() };
                     }
                 }
             }

@@ -38,6 +38,7 @@ namespace 开发辅助工具.Tools
             this.BtnBrowser.TabIndex = 5;
             this.BtnBrowser.Text = "选择";
             this.BtnBrowser.UseVisualStyleBackColor = true;
+            this.BtnBrowser.Click += new System.EventHandler(this.BtnBrowser_Click);
             // 
             // label1
             // 

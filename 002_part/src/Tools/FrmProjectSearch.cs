@@ -27,6 +27,16 @@ namespace 开发辅助工具.Tools
             // Only the first dropped item is used.
             TxtFolder.Text = e.Files[0];
         }
+        private void BtnBrowser_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
+            folderBrowserDialog1.SelectedPath = TxtFolder.Text;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                TxtFolder.Text = folderBrowserDialog1.SelectedPath;
+            }
+            folderBrowserDialog1.Dispose();
+        }
         private void AutoScan(string folder)
         {
 

@@ -38,9 +38,14 @@ namespace 开发辅助工具.Tools
                 Bitmap img1 = (Bitmap)ryCommon.RyFiles.LoadPicFromFile(Application.StartupPath + "\\mod\\qr_bg.jpg");
                 Graphics g1 = Graphics.FromImage(img1);
                 g1.DrawImage(bitmap, new Rectangle(25, 25, img1.Width - 50, img1.Height - 50));
+                g1.Dispose();
+                bitmap.Dispose();
                 bitmap = img1;
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("生成二维码失败:" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             return bitmap;
         }
         #endregion
@@ -49,7 +54,12 @@ namespace 开发辅助工具.Tools
 
         private void BtnCreate_Click(object sender, EventArgs e)
         {
+            Image oldImage = pictureBox1.Image;
             pictureBox1.Image = CreateQrCode(TxtFromStr.Text, 256, 256);
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
         }
         
         private void BtnBrowser_Click(object sender, EventArgs e)
@@ -102,7 +112,7 @@ namespace 开发辅助工具.Tools
                 SetResultResult();
                 MessageBox.Show("解析二维码失败。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            
+            img.Dispose();
         }
 
         private void PictureBox1_Click(object sender, EventArgs e)
@@ -151,6 +161,7 @@ namespace 开发辅助工具.Tools
             {
                 textBox.Text = frmText.richTextBox1.Text;
             }
+            frmText.Dispose();
             
         }
         #endregion

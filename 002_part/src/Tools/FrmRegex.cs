@@ -126,6 +126,7 @@ namespace 开发辅助工具.Tools
             {
                  _t.Text = frm.richTextBox1.Text;
             }
+            frm.Dispose();
         }
     }
 }

@@ -24,20 +24,20 @@ namespace 开发辅助工具.Tools
             if (RbStrToC.Checked)
             {
                 result.Append(" StringBuilder sb = new StringBuilder();\r\n");
-                // Quotes are escaped first, then CRLF is folded to LF, so each line break becomes
-                // exactly one new Append call with no stray carriage return. Trim drops leading
-                // and trailing whitespace.
-                result.Append(" sb.Append(\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\");\r\n sb.Append(\"") + "\");");
+                // Backslashes and quotes are escaped first, then CRLF is folded to LF, so each line
+                // break becomes exactly one new Append call with no stray carriage return. Trim
+                // drops leading and trailing whitespace.
+                result.Append(" sb.Append(\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\");\r\n sb.Append(\"") + "\");");
                 type = "C#";
             }
             else if (RbStrToJS.Checked)
             {
-                result.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
+                result.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
                 type = "JavaScript";
             }
             else if (RbStrToQuickJS.Checked)
             {
-                result.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
+                result.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
                 // Replacing "script" before the wrapper tags are added splits any "</script>"
                 // inside the text so it can't close the outer tag early. Doing this after the
                 // wrapper was added would split the wrapper's own tags too.
@@ -93,6 +93,7 @@ namespace 开发辅助工具.Tools
                 // The text changes only when the dialog returns OK.
                 t.Text = form.richTextBox1.Text;
             }
+            form.Dispose();
         }
     }
 }

@@ -250,6 +250,13 @@ namespace SuperDesign.Tools
                     db.Insert(sql);
                 }
             }
+            else
+            {
+                // 连接失败时不关闭窗口,编辑的内容还在
+                db.Free();
+                MessageBox.Show("连接数据库失败,无法保存。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             db.Free();
             this.DialogResult = DialogResult.OK;
         }

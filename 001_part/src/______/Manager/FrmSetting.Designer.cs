@@ -49,6 +49,7 @@ namespace 开发辅助工具.Manager
             this.BtnOK = new galreNo.ButtonEx();
             this.BtnCancel = new galreNo.ButtonEx();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.table1 = new XPTable.Models.Table();
             this.columnModel1 = new XPTable.Models.ColumnModel();
@@ -397,6 +398,10 @@ namespace 开发辅助工具.Manager
             this.删除变量ToolStripMenuItem.Text = "删除变量";
             this.删除变量ToolStripMenuItem.Click += new System.EventHandler(this.删除变量ToolStripMenuItem_Click);
             // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "程序|*.exe";
+            // 
             // FrmSetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -431,6 +436,7 @@ namespace 开发辅助工具.Manager
         private galreNo.ButtonEx BtnOK;
         private galreNo.ButtonEx BtnCancel;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.ToolTip toolTip1;
         private galreNo.TextBoxEx2 TxtReferenceDll;
         private System.Windows.Forms.Label label2;

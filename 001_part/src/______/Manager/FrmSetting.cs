@@ -241,19 +241,19 @@ namespace 开发辅助工具.Manager
 
         private void BtnReactorPath_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.SelectedPath = TxtReactorPath.Text;
-            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            openFileDialog1.FileName = TxtReactorPath.Text;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                TxtReactorPath.Text = folderBrowserDialog1.SelectedPath;
+                TxtReactorPath.Text = openFileDialog1.FileName;
             }
         }
 
         private void BtnWinRARPath_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.SelectedPath = TxtWinRARPath.Text;
-            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            openFileDialog1.FileName = TxtWinRARPath.Text;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                TxtWinRARPath.Text = folderBrowserDialog1.SelectedPath;
+                TxtWinRARPath.Text = openFileDialog1.FileName;
             }
         }
 

@@ -78,6 +78,7 @@ namespace 开发辅助工具.Manager
                 sqlComm.AddField("addTime", DateTime.Now);
                 dbInterface.CreateDb(sqlComm);
             }
+            dbInterface.Free();
         }
 
         /// <summary>
@@ -144,6 +145,7 @@ namespace 开发辅助工具.Manager
                 sqlComm.AddField("addTime", DateTime.Now);
                 dbInterface.CreateDb(sqlComm);
             }
+            dbInterface.Free();
         }
     }
 }

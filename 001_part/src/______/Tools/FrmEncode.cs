@@ -324,6 +324,7 @@ namespace 开发辅助工具.Tools
                 // Assigning Text raises TextChanged, which reruns the conversion.
                 richTextBox.Text = frmText.richTextBox1.Text;
             }
+            frmText.Dispose();
         }
 
         private void RbJsonToXML_CheckedChanged(object sender, EventArgs e)

@@ -227,9 +227,9 @@ namespace 开发辅助工具.Tools
                     else
                     {
                         // A scalar element gets a child node showing its text. The index node's
-                        // Tag uses that text as name and leaves value at its "" default.
+                        // Tag uses the index as name and that text as value.
                         nn.Nodes.Add(jar[i].ToString());
-                        nn.Tag = new JsonInfo() { name = jar[i].ToString() };
+                        nn.Tag = new JsonInfo() { name = i.ToString(), value = jar[i].ToString() };
                     }
                 }
 

@@ -45,8 +45,8 @@ namespace 开发辅助工具.Tools
             {
                 // Walks one level up per pass. For D:\a\b the checks are D:\a, then D:, and the
                 // loop stops there because the trimmed drive root is shorter than four characters,
-                // so the root itself is still checked once.
-                sPath = Path.GetDirectoryName(sPath.TrimEnd('\\')).TrimEnd('\\');
+                // so the root itself is still checked once. A root has no parent, which gives "".
+                sPath = (Path.GetDirectoryName(sPath.TrimEnd('\\')) ?? "").TrimEnd('\\');
                 if (File.Exists(sPath + @"\查看项目.ryp"))
                 {
                     return sPath;
@@ -355,7 +355,7 @@ namespace 开发辅助工具.Tools
         private void BtnInsertUpdate_Click(object sender, EventArgs e)
         {
             string sPath = GetBFFolderPath();
-            if (sPath != "")
+            if (sPath != "" && Directory.Exists(sPath + "\\Source"))
             {
                 //通过切换sln文件
 
@@ -443,6 +443,7 @@ namespace 开发辅助工具.Tools
             project.TxtProjectName.Text = ini.ReadIni("project", "name");
             project.StartPosition = FormStartPosition.CenterParent;
             project.ShowDialog();
+            project.Dispose();
         }
 
         private void BtnUpdateDllVer_Click(object sender, EventArgs e)

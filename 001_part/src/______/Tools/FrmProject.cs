@@ -108,6 +108,11 @@ namespace 开发辅助工具.Tools
         string GetBFFolderPath()
         {
             string p = _ProjectPath;
+            // 没有项目时也没有根目录
+            if (p == "")
+            {
+                return "";
+            }
             while (true)
             {
                 // The first pass removes the file name, so the search starts in the project file's
@@ -606,7 +611,7 @@ namespace 开发辅助工具.Tools
             //当前项目判断
 
             string folder = GetBFFolderPath();
-            if (folder.Length > 0)
+            if (folder.Length > 0 && Directory.Exists(folder + "\\Source"))
             {
                 // Source is searched first, then only its direct subfolders. The first .sln found
                 // is the only one used.
@@ -664,6 +669,11 @@ namespace 开发辅助工具.Tools
 
                 i += prg.UpdateDlls(path, out outmsg);
             }
+            else
+            {
+                i++;
+                outmsg = "输出目录不存在:" + path;
+            }
             BtnUpdateDll.Enabled = true;
             // The two return values are added together and reported as the number of failed items.
             // Zero is shown as full success.
@@ -679,6 +689,11 @@ namespace 开发辅助工具.Tools
 
         private void BtnUpdateVer_Click(object sender, EventArgs e)
         {
+            if (_ProjectPath == "")
+            {
+                MessageBox.Show("当前项目无效,无法设置", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             string projPath = Path.GetDirectoryName(_ProjectPath);
 
             RyProject.UpdateVer(projPath + "\\Properties\\AssemblyInfo.cs");
@@ -752,76 +767,85 @@ namespace 开发辅助工具.Tools
 
         private void BtnSave2_Click(object sender, EventArgs e)
         {
+            if (_ProjectPath == "")
+            {
+                MessageBox.Show("当前项目无效,无法设置", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             XmlDocument xml = new XmlDocument();
             xml.Load(_ProjectPath);
             XmlNamespaceManager xmlnsm = new XmlNamespaceManager(xml.NameTable);
             xmlnsm.AddNamespace("d", xml.DocumentElement.NamespaceURI);
 
-            XmlNode xn = xml.SelectSingleNode("d:Project//d:PropertyGroup//d:DefineConstants", xmlnsm);
-            if (xn != null)
+            XmlNodeList xns = xml.SelectNodes("d:Project//d:PropertyGroup//d:DefineConstants", xmlnsm);
+            if (xns.Count > 0)
             {
-                // The same semicolon padding as in the constructor. Because v always ends with
-                // ';', an appended symbol only needs a trailing ';'. Example: "DEBUG;TRACE" with
-                // test mode on becomes ";DEBUG;TRACE;TEST;".
-                string v = ";" + xn.InnerText + ";";
-                if (ChkTestOn.Checked)
+                // Debug、Release 等每个配置的符号都要改
+                foreach (XmlNode xn in xns)
                 {
-                    if (v.IndexOfEx(";TEST;") < 0)
+                    // The same semicolon padding as in the constructor. Because v always ends with
+                    // ';', an appended symbol only needs a trailing ';'. Example: "DEBUG;TRACE" with
+                    // test mode on becomes ";DEBUG;TRACE;TEST;".
+                    string v = ";" + xn.InnerText + ";";
+                    if (ChkTestOn.Checked)
                     {
-                        v = v + "TEST;";
+                        if (v.IndexOfEx(";TEST;") < 0)
+                        {
+                            v = v + "TEST;";
+                        }
                     }
-                }
-                else
-                {
-                    if (v.IndexOfEx(";TEST;") >= 0)
+                    else
                     {
-                        v = v.Replace(";TEST;", ";"); ;
-                    }
-                }
-
-                // The three radio buttons map to exactly one state: DY alone, PERSONAL alone, or
-                // neither. The other symbols are left untouched.
-                if (RbCompany.Checked)
-                {
-                    if (v.IndexOfEx(";DY;") < 0)
-                    {
-                        v = v + "DY;";
-                    }
-                    if (v.IndexOfEx(";PERSONAL;") >= 0)
-                    {
-                        v = v.Replace(";PERSONAL;", ";"); ;
-                    }
-                }
-                else if (RbPersonal.Checked)
-                {
-                    if (v.IndexOfEx(";PERSONAL;") < 0)
-                    {
-                        v = v + "PERSONAL;";
+                        if (v.IndexOfEx(";TEST;") >= 0)
+                        {
+                            v = v.Replace(";TEST;", ";"); ;
+                        }
                     }
 
-                    if (v.IndexOfEx(";DY;") >= 0)
+                    // The three radio buttons map to exactly one state: DY alone, PERSONAL alone, or
+                    // neither. The other symbols are left untouched.
+                    if (RbCompany.Checked)
                     {
-                        v = v.Replace(";DY;", ";"); ;
+                        if (v.IndexOfEx(";DY;") < 0)
+                        {
+                            v = v + "DY;";
+                        }
+                        if (v.IndexOfEx(";PERSONAL;") >= 0)
+                        {
+                            v = v.Replace(";PERSONAL;", ";"); ;
+                        }
                     }
+                    else if (RbPersonal.Checked)
+                    {
+                        if (v.IndexOfEx(";PERSONAL;") < 0)
+                        {
+                            v = v + "PERSONAL;";
+                        }
+
+                        if (v.IndexOfEx(";DY;") >= 0)
+                        {
+                            v = v.Replace(";DY;", ";"); ;
+                        }
+                    }
+                    else
+                    {
+                        if (v.IndexOfEx(";DY;") >= 0)
+                        {
+                            v = v.Replace(";DY;", ";"); ;
+                        }
+
+                        if (v.IndexOfEx(";PERSONAL;") >= 0)
+                        {
+                            v = v.Replace(";PERSONAL;", ";"); ;
+                        }
+                    }
+
+
+                    // This strips the padding before saving. ";DEBUG;TRACE;TEST;" is stored as
+                    // "DEBUG;TRACE;TEST". Any semicolons already at either end of the original value
+                    // are removed as well.
+                    xn.InnerText = v.Trim(';');
                 }
-                else
-                {
-                    if (v.IndexOfEx(";DY;") >= 0)
-                    {
-                        v = v.Replace(";DY;", ";"); ;
-                    }
-
-                    if (v.IndexOfEx(";PERSONAL;") >= 0)
-                    {
-                        v = v.Replace(";PERSONAL;", ";"); ;
-                    }
-                }
-
-
-                // This strips the padding before saving. ";DEBUG;TRACE;TEST;" is stored as
-                // "DEBUG;TRACE;TEST". Any semicolons already at either end of the original value
-                // are removed as well.
-                xn.InnerText = v.Trim(';');
                 xml.Save(_ProjectPath);
                 MessageBox.Show("保存成功。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -119,6 +119,7 @@ namespace 开发辅助工具.Tools
             {
                 TheRichtext.Text = theFrm.richTextBox1.Text;
             }
+            theFrm.Dispose();
         }
 
         private void FrmRegex_Load(object sender, EventArgs e)

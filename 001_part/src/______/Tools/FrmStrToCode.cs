@@ -31,17 +31,17 @@ namespace 开发辅助工具.Tools
                 // CRLF is folded to LF before splitting, so a Windows line break gives one Append,
                 // not a stray CR. For example, a"b + newline + c gives sb.Append("a\"b"); then
                 // sb.Append("c");.
-                str.Append(" sb.Append(\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\");\r\n sb.Append(\"") + "\");");
+                str.Append(" sb.Append(\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\");\r\n sb.Append(\"") + "\");");
                 level = "c#";
             }
             else if (RbStrToJS.Checked)
             {
-                str.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
+                str.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
                 level = "js";
             }
             else if (RbStrToQuickJS.Checked)
             {
-                str.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
+                str.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
                 // Splitting the word "script" keeps a "</script>" inside the built string from
                 // closing the surrounding script block when the page is parsed.
                 str = new StringBuilder(str.ToString().Replace("script", "scr\"+\"ipt") + " document.write(sb);");
@@ -98,6 +98,7 @@ namespace 开发辅助工具.Tools
                 // Setting Text raises TextChanged, which reruns Convert.
                 tabl.Text = frm.richTextBox1.Text;
             }
+            frm.Dispose();
         }
         #endregion
 

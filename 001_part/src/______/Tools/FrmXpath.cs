@@ -68,6 +68,7 @@ namespace 开发辅助工具.Tools
             {
                 TheRichtext.Text = theFrm.richTextBox1.Text;
             }
+            theFrm.Dispose();
         }
     }
 }
