@@ -92,7 +92,7 @@ namespace galreNo
             this.Items.Add(item);
             return item;
         }
-        private void ContextMenuStripRichText_Opening(object sender, CancelEventArgs e)
+        private void ContextMenuStripHighlightText2_Opening(object sender, CancelEventArgs e)
         {
             if (!(SourceControl is Scintilla)) return;
             var editor = (Scintilla)SourceControl;
@@ -145,9 +145,9 @@ namespace galreNo
         {
             this.SuspendLayout();
             // 
-            // ContextMenuStripRichText
+            // ContextMenuStripHighlightText2
             // 
-            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripRichText_Opening);
+            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripHighlightText2_Opening);
             this.ResumeLayout(false);
 
         }

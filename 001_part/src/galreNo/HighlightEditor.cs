@@ -122,7 +122,7 @@ namespace galreNo
             mark = curlen;
         }
 
-        public void SetHightlightText(string text, string format)
+        public void SetHighlightText(string text, string format)
         {
             // Read-only is lifted just for the update and then restored. The Text override also
             // does this, so it happens twice here.

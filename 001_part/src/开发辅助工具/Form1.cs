@@ -292,11 +292,11 @@ namespace 开发辅助工具
 		}
 		private void BtnCreateProject_Click(object sender, EventArgs e)
 		{
-			FrmCreateProject setting = new FrmCreateProject();
-			setting.Icon = Icon;
-			setting.StartPosition = FormStartPosition.CenterParent;
-			setting.ShowDialog();
-			setting.Dispose();
+			FrmCreateProject frm = new FrmCreateProject();
+			frm.Icon = Icon;
+			frm.StartPosition = FormStartPosition.CenterParent;
+			frm.ShowDialog();
+			frm.Dispose();
 		}
 	}
 }

@@ -16,23 +16,23 @@ namespace 开发辅助工具
             }
             else if (args[0] == "ver")
             {
-                var aaa = args[1];
+                var path = args[1];
                 // Surrounding quotes are stripped from the project folder path.
-                Manager.RyProject.UpdateVer(aaa.Trim('"') + "\\Properties\\AssemblyInfo.cs");
+                Manager.RyProject.UpdateVer(path.Trim('"') + "\\Properties\\AssemblyInfo.cs");
                 return;
             }
             else if (args[0] == "get")
             {
-                var aaa = args[1];
+                var path = args[1];
 
-                Application.Run(new Form1(aaa,"get")); //启动应用程序
+                Application.Run(new Form1(path,"get")); //启动应用程序
                 return;
             }
             else if (args[0] == "open")
             {
-                var aaa = args[1];
+                var path = args[1];
 
-                Application.Run(new Form1(aaa,"open")); //启动应用程序
+                Application.Run(new Form1(path,"open")); //启动应用程序
                 return;
             }
         }

@@ -27,10 +27,10 @@ namespace 开发辅助工具
             {
                 // Matching uses only the simple name, so the requested version and culture are
                 // ignored.
-                AssemblyName aaa = new AssemblyName(args.Name);
-                if (System.IO.File.Exists(Application.StartupPath + "\\Bin\\dlls\\" + aaa.Name + ".dll"))
+                AssemblyName assemblyName = new AssemblyName(args.Name);
+                if (System.IO.File.Exists(Application.StartupPath + "\\Bin\\dlls\\" + assemblyName.Name + ".dll"))
                 {
-                    return Assembly.LoadFrom(Application.StartupPath + "\\Bin\\dlls\\" + aaa.Name + ".dll");
+                    return Assembly.LoadFrom(Application.StartupPath + "\\Bin\\dlls\\" + assemblyName.Name + ".dll");
                 }
                 else
                 {

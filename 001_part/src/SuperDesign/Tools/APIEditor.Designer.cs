@@ -211,7 +211,7 @@ namespace SuperDesign.Tools
             this.BtnDelPost.TabIndex = 9;
             this.BtnDelPost.Text = "-";
             this.BtnDelPost.UseVisualStyleBackColor = true;
-            this.BtnDelPost.Click += new System.EventHandler(this.BtnDel_Click);
+            this.BtnDelPost.Click += new System.EventHandler(this.BtnDelPost_Click);
             // 
             // TxtAPIName
             // 

@@ -106,8 +106,8 @@ namespace SuperDesign.Tools
                 }
                 // The "f?" prefix turns the bare body into a query string so the URL parser can
                 // split it into pairs. Saved parameters missing from postdata are not shown.
-                var la = RyWeb.WebDecode.UrlToData("f?" + postdata);
-                var list = la.Item2.ToList();
+                var postParams = RyWeb.WebDecode.UrlToData("f?" + postdata);
+                var list = postParams.Item2.ToList();
                 List<PostInfo> temp = new List<PostInfo>();
                 if (list.Count > 0)
                 {
@@ -280,7 +280,7 @@ namespace SuperDesign.Tools
             }
         }
 
-        private void BtnDel_Click(object sender, EventArgs e)
+        private void BtnDelPost_Click(object sender, EventArgs e)
         {
             //删除
             if (LvPostData.SelectedObject == null)

@@ -124,7 +124,7 @@ namespace mivoVio.hezuo
         /// matches the box under the cursor at that moment. Items with no tag, such as the
         /// separator, are skipped.
         /// </summary>
-        private void ContextMenuStripRichText_Opening(object sender, CancelEventArgs e)
+        private void ContextMenuStripHighlightText_Opening(object sender, CancelEventArgs e)
         {
             if (!(SourceControl is FastColoredTextBoxNS.FastColoredTextBox)) return;
             FastColoredTextBox fc = (FastColoredTextBox)SourceControl;
@@ -181,10 +181,10 @@ namespace mivoVio.hezuo
         {
             this.SuspendLayout();
             // 
-            // ContextMenuStripRichText
+            // ContextMenuStripHighlightText
             // 
 
-            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripRichText_Opening);
+            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripHighlightText_Opening);
             this.ResumeLayout(false);
         }
         #endregion

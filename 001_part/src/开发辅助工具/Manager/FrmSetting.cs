@@ -17,7 +17,7 @@ namespace 开发辅助工具.Manager
             InitializeComponent();
         }
 
-        private void BtnChapeBasePath_Click(object sender, EventArgs e)
+        private void BtnCshapeBasePath_Click(object sender, EventArgs e)
         {
             folderBrowserDialog1.SelectedPath = TxtCshapeBasePath.Text;
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
@@ -62,7 +62,6 @@ namespace 开发辅助工具.Manager
             s.SetAttrValue("ReactorPath", TxtReactorPath.Text);
             s.SetAttrValue("WinRARPath", TxtWinRARPath.Text);
 
-            ryCommonDb.DataProvider dp = new ryCommonDb.DataProvider();
             ryCommonDb.IDbInterface db = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
             if (db.ConnDb(Obvitec_Db.User_SQLConn) == 1)
             {
@@ -218,7 +217,6 @@ namespace 开发辅助工具.Manager
         {
             tableModel1.Rows.Clear();
             tableModel1.Selections.Clear();
-            ryCommonDb.DataProvider dp = new ryCommonDb.DataProvider();
             ryCommonDb.IDbInterface db = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
             if (db.ConnDb(Obvitec_Db.User_SQLConn) == 1)
             {
@@ -289,7 +287,6 @@ namespace 开发辅助工具.Manager
             f.isAdd = 1;
             if (f.ShowDialog() == DialogResult.OK)
             {
-                ryCommonDb.DataProvider dp = new ryCommonDb.DataProvider();
                 ryCommonDb.IDbInterface db = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
                 if (db.ConnDb(Obvitec_Db.User_SQLConn) == 1)
                 {

@@ -46,7 +46,7 @@ namespace 开发辅助工具.Manager
         {
             try
             {
-                var my_obj = JArray.Parse(str);
+                JArray.Parse(str);
                 return true;
             }
             catch
@@ -64,7 +64,7 @@ namespace 开发辅助工具.Manager
         {
             try
             {
-                var obj = JsonConvert.DeserializeObject(str);
+                JsonConvert.DeserializeObject(str);
                 return true;
             }
             catch (Exception)

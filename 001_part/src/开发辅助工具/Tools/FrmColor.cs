@@ -27,16 +27,16 @@ namespace 开发辅助工具.Tools
         /// Cell order must stay title, value, note, because selection reads cells by the ColTitle
         /// and ColValue indexes.
         /// </summary>
-        private void bb(string title, string value, string des)
+        private void AddRow(string title, string value, string des)
         {
-            XPTable.Models.Row row1 = new XPTable.Models.Row();
-            row1.Tag = "";
-            row1.Cells.Add(new XPTable.Models.Cell(title));
-            row1.Cells.Add(new XPTable.Models.Cell(value));
-            XPTable.Models.Cell cell1 = new XPTable.Models.Cell(des);
-            cell1.ForeColor = System.Drawing.Color.Gray;
-            row1.Cells.Add(cell1);
-            tableModel1.Rows.Add(row1);
+            XPTable.Models.Row row = new XPTable.Models.Row();
+            row.Tag = "";
+            row.Cells.Add(new XPTable.Models.Cell(title));
+            row.Cells.Add(new XPTable.Models.Cell(value));
+            XPTable.Models.Cell cell = new XPTable.Models.Cell(des);
+            cell.ForeColor = System.Drawing.Color.Gray;
+            row.Cells.Add(cell);
+            tableModel1.Rows.Add(row);
         }
         private void SuperColor1_BackColorChanged(object sender, EventArgs e)
         {
@@ -46,28 +46,28 @@ namespace 开发辅助工具.Tools
             var HSV = ColorHelper.RgbToHsv(RGB);
             // Old rows are cleared first so each colour change shows only its own set of rows.
             tableModel1.Rows.Clear();
-            bb("RGB颜色值", "rgb(" + txtColor.R.ToString() + "," + txtColor.G.ToString() + "," + txtColor.B.ToString() + ")","");
-            bb("RGBA颜色值", "rgba(" + txtColor.R.ToString() + "," + txtColor.G.ToString() + "," + txtColor.B.ToString() + "," + txtColor.A.ToString() + ")", "HTML5、CSS3常用");
-            bb("ARGB颜色值", string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", txtColor.A, txtColor.R, txtColor.G, txtColor.B), "android常用");
-            bb("16进制颜色值", string.Format("#{0:X2}{1:X2}{2:X2}", txtColor.R, txtColor.G, txtColor.B), "");
-            bb("Delphi颜色值", CSharpColorToDelphiColor(txtColor),"");
+            AddRow("RGB颜色值", "rgb(" + txtColor.R.ToString() + "," + txtColor.G.ToString() + "," + txtColor.B.ToString() + ")","");
+            AddRow("RGBA颜色值", "rgba(" + txtColor.R.ToString() + "," + txtColor.G.ToString() + "," + txtColor.B.ToString() + "," + txtColor.A.ToString() + ")", "HTML5、CSS3常用");
+            AddRow("ARGB颜色值", string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", txtColor.A, txtColor.R, txtColor.G, txtColor.B), "android常用");
+            AddRow("16进制颜色值", string.Format("#{0:X2}{1:X2}{2:X2}", txtColor.R, txtColor.G, txtColor.B), "");
+            AddRow("Delphi颜色值", CSharpColorToDelphiColor(txtColor),"");
             // Hue and saturation come from Color, lightness from HSL.L divided by 255; for
             // example, an L of 128 shows as 50.20%.
-            bb("HSL颜色值", "hsl(" + txtColor.GetHue().ToString("0.00") + "," + txtColor.GetSaturation().ToString("0.00%") + "," +(HSL.L/ (decimal)(255)).ToString("0.00%") + ")", "");
+            AddRow("HSL颜色值", "hsl(" + txtColor.GetHue().ToString("0.00") + "," + txtColor.GetSaturation().ToString("0.00%") + "," +(HSL.L/ (decimal)(255)).ToString("0.00%") + ")", "");
             // S and V are divided by 255 and shown as fractions, so 255 gives 1.00.
-            bb("HSV颜色值", "hsv(" + txtColor.GetHue().ToString("0.00") + "," + (HSV.S / (decimal)(255)).ToString("0.00") + "," + (HSV.V / (decimal)(255)).ToString("0.00") + ")", "");
+            AddRow("HSV颜色值", "hsv(" + txtColor.GetHue().ToString("0.00") + "," + (HSV.S / (decimal)(255)).ToString("0.00") + "," + (HSV.V / (decimal)(255)).ToString("0.00") + ")", "");
 
             double c, m, y, k;
             ColorHelper.RGB2CMYK(RGB,out c,out m,out y,out k);
-            bb("CMYK","" + ryCommon.VarExtension.ToInt(c) + "," + ryCommon.VarExtension.ToInt(m) + "," + ryCommon.VarExtension.ToInt(y) + "," + ryCommon.VarExtension.ToInt(k), "印刷四色模式");
+            AddRow("CMYK","" + ryCommon.VarExtension.ToInt(c) + "," + ryCommon.VarExtension.ToInt(m) + "," + ryCommon.VarExtension.ToInt(y) + "," + ryCommon.VarExtension.ToInt(k), "印刷四色模式");
 
             double X, Y, Z;
             ColorHelper.RGB2XYZ(RGB, out X, out Y, out Z);
-            bb("XYZ", "" + X.ToString("0.000") + "," + Y.ToString("0.000") + "," + Z.ToString("0.000"), "D65/2°");
+            AddRow("XYZ", "" + X.ToString("0.000") + "," + Y.ToString("0.000") + "," + Z.ToString("0.000"), "D65/2°");
 
             double Y2, x, y2;
             ColorHelper.RGB2Yxy(RGB, out Y2, out x, out y2);
-            bb("Yxy", "" + Y2.ToString("0.000") + "," + x.ToString("0.000") + "," + y2.ToString("0.000"), "D65/2°");
+            AddRow("Yxy", "" + Y2.ToString("0.000") + "," + x.ToString("0.000") + "," + y2.ToString("0.000"), "D65/2°");
         }
 
         private void FrmColor_Load(object sender, EventArgs e)

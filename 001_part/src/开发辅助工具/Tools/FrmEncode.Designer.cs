@@ -245,7 +245,7 @@ namespace 开发辅助工具.Tools
             this.TxtFromCode.Text = "";
             this.TxtFromCode.WordWrap = false;
             this.TxtFromCode.TextChanged += new System.EventHandler(this.TxtFromCode_TextChanged);
-            this.TxtFromCode.DoubleClick += new System.EventHandler(this.TxtFromCode_DoubleClick_1);
+            this.TxtFromCode.DoubleClick += new System.EventHandler(this.TxtFromCode_DoubleClick);
             // 
             // RbJsonToXML
             // 

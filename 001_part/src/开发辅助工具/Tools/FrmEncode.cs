@@ -240,7 +240,7 @@ namespace 开发辅助工具.Tools
         }
 
         //从UNICODE到UTF8
-        public string get_uft8(string unicodeString)
+        public string get_utf8(string unicodeString)
         {
             // A UTF-8 round trip returns the same text, except that unpaired surrogates become
             // U+FFFD.
@@ -312,7 +312,7 @@ namespace 开发辅助工具.Tools
         }
 
         //放大
-        private void TxtFromCode_DoubleClick_1(object sender, EventArgs e)
+        private void TxtFromCode_DoubleClick(object sender, EventArgs e)
         {
             // The cast holds only while this handler is wired to a RichTextBox2.
             galreNo.Controls.RichTextBox2 richTextBox = (galreNo.Controls.RichTextBox2)sender;

@@ -64,7 +64,7 @@ namespace 开发辅助工具.Tools
             treeView1.Nodes.Clear();
             try
             {
-                highlightEditor1.SetHightlightText(Manager.Json.ConvertJsonString(jsonString), "json");
+                highlightEditor1.SetHighlightText(Manager.Json.ConvertJsonString(jsonString), "json");
                 highlightEditor1.Refresh();
                 JObject jo = null;
                 // A top-level array is hung under a single root node "0". An object's properties
@@ -72,8 +72,8 @@ namespace 开发辅助工具.Tools
                 if (Manager.Json.IsArray(jsonString))
                 {
                     TreeNode n = treeView1.Nodes.Add( "0");
-                    JArray jat = JArray.Parse(jsonString);
-                    FrmJson.GetNode(n.Nodes, jat);
+                    JArray jar = JArray.Parse(jsonString);
+                    FrmJson.GetNode(n.Nodes, jar);
                 }
                 else
                 {
@@ -97,7 +97,7 @@ namespace 开发辅助工具.Tools
 
         public void LoadJson(string json_text)
         {
-            highlightEditor1.SetHightlightText(json_text, "json");
+            highlightEditor1.SetHighlightText(json_text, "json");
             highlightEditor1.Refresh();
             // Goes through the Format button so loaded text gets the same formatting and tree
             // build.
@@ -172,8 +172,8 @@ namespace 开发辅助工具.Tools
             {
                 // The cast to JObject throws when the editor holds a top-level array. The catch
                 // below reports that in a message box.
-                JObject jsonSTr = (JObject)JsonConvert.DeserializeObject(highlightEditor1.Text);
-                string s = Newtonsoft.Json.JsonConvert.SerializeObject(jsonSTr, new JsonSerializerSettings() { StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
+                JObject jsonObj = (JObject)JsonConvert.DeserializeObject(highlightEditor1.Text);
+                string s = Newtonsoft.Json.JsonConvert.SerializeObject(jsonObj, new JsonSerializerSettings() { StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
                 ryCommon.RyFiles.CopyToClip(s);
             }
             catch (Exception ex)

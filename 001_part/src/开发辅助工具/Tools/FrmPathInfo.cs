@@ -71,24 +71,24 @@ namespace 开发辅助工具.Tools
                 string folder = sPath;
                 var ini = new Ini(folder + @"\查看项目.ryp");
                 TxtUSQ_Ver.Text = ini.ReadIni("project", "usqver");
-                bf(true, "Debug输出目录", @"Bin\Debug", "包含调试信息的输出目录");
-                bf(true, "Release输出目录", @"Bin\Release", "不包含调试信息的输出目录");
-                bf(true, "源代码目录", @"Source", "含有项目源码");
-                bf(true, "安装包目录", @"Publish", "对外发布的安装文件");
-                bf(false, " - 免安装输出包目录", @"Publish\Green", "绿色免安装版本目录，通常为zip压缩包");
-                bf(false, " - 安装输出包目录", @"Publish\Install", "需要安装的版本目录，通常为exe压缩包");
-                bf(false, " - 输出底包目录", @"Publish\OriginalFiles", "输出底包,保留完整的文件结构,绿色版、安装包都以此来制作");
-                bf(false, " - 升级输出包目录", @"Publish\UpdateFile", "升级包目录，通常为zip压缩包,非完整输出包");
-                bf(true, "帮助文件目录", @"Help", "帮助文档");
-                bf(true, "外部资源目录", @"Res", "项目用到的资源备份，例外图标、图片、第三方项目");
-                bf(false, " - 第三方组件项目", @"Res\ThirdParty", "包含第三方组件的项目");
-                bf(false, " - 图片文件夹", @"Res\Images", "含下载的项目图片");
-                bf(true, "更新日志", @"更新日志.txt", "当前项目更新日志文件");
-                bf(true, "更新日志", @"更新日志.md", "当前项目更新日志文件");
-                bf(true, "更新日志", @"CHANGELOG.md", "当前项目更新日志文件");
-                bf(true, "自述文件", @"README.md", "当前项目自述文件");
+                ItemAdd(true, "Debug输出目录", @"Bin\Debug", "包含调试信息的输出目录");
+                ItemAdd(true, "Release输出目录", @"Bin\Release", "不包含调试信息的输出目录");
+                ItemAdd(true, "源代码目录", @"Source", "含有项目源码");
+                ItemAdd(true, "安装包目录", @"Publish", "对外发布的安装文件");
+                ItemAdd(false, " - 免安装输出包目录", @"Publish\Green", "绿色免安装版本目录，通常为zip压缩包");
+                ItemAdd(false, " - 安装输出包目录", @"Publish\Install", "需要安装的版本目录，通常为exe压缩包");
+                ItemAdd(false, " - 输出底包目录", @"Publish\OriginalFiles", "输出底包,保留完整的文件结构,绿色版、安装包都以此来制作");
+                ItemAdd(false, " - 升级输出包目录", @"Publish\UpdateFile", "升级包目录，通常为zip压缩包,非完整输出包");
+                ItemAdd(true, "帮助文件目录", @"Help", "帮助文档");
+                ItemAdd(true, "外部资源目录", @"Res", "项目用到的资源备份，例外图标、图片、第三方项目");
+                ItemAdd(false, " - 第三方组件项目", @"Res\ThirdParty", "包含第三方组件的项目");
+                ItemAdd(false, " - 图片文件夹", @"Res\Images", "含下载的项目图片");
+                ItemAdd(true, "更新日志", @"更新日志.txt", "当前项目更新日志文件");
+                ItemAdd(true, "更新日志", @"更新日志.md", "当前项目更新日志文件");
+                ItemAdd(true, "更新日志", @"CHANGELOG.md", "当前项目更新日志文件");
+                ItemAdd(true, "自述文件", @"README.md", "当前项目自述文件");
 
-                void bf(bool bold, string name, string path, string des)
+                void ItemAdd(bool bold, string name, string path, string des)
                 {
                     // A row is added only if the entry exists as a file or a folder, so the list
                     // shows just what this project has. Each of the three change-log names gets
@@ -241,12 +241,11 @@ namespace 开发辅助工具.Tools
         /// <returns></returns>
         public static string Read_Prog(string exe, string cmd_text)
         {
-            string path = exe;
             Process proc = new Process()
             {
                 StartInfo = new ProcessStartInfo
                 {
-                    FileName = path,
+                    FileName = exe,
                     Arguments = cmd_text,
                     UseShellExecute = false,
                     RedirectStandardInput = true,

@@ -195,23 +195,23 @@ namespace 开发辅助工具.Tools
             // if present.
             if (File.Exists(folder + "\\" + path) || Directory.Exists(folder + "\\" + path))
             {
-                Row c = new Row();
-                c.Tag = folder + "\\" + path;
-                Cell w = new Cell(name);
+                Row row = new Row();
+                row.Tag = folder + "\\" + path;
+                Cell cellName = new Cell(name);
                 // The bold flag only picks the text colour: blue for top-level entries and tomato
                 // for the indented sub-entries.
                 if(bold)
-                    w.ForeColor = Color.Blue;
+                    cellName.ForeColor = Color.Blue;
                 else
-                   w.ForeColor = Color.Tomato;
-                c.Cells.Add(w);
-                c.Cells.Add(new Cell(path));
+                   cellName.ForeColor = Color.Tomato;
+                row.Cells.Add(cellName);
+                row.Cells.Add(new Cell(path));
 
-                Cell s = new Cell(des);
-                s.ForeColor = Color.Gray;
+                Cell cellDes = new Cell(des);
+                cellDes.ForeColor = Color.Gray;
 
-                c.Cells.Add(s);
-                this.table1.TableModel.Rows.Add(c);
+                row.Cells.Add(cellDes);
+                this.table1.TableModel.Rows.Add(row);
 
             }
         }
@@ -226,10 +226,10 @@ namespace 开发辅助工具.Tools
             // OutputPath resolves against it. This setting is process-wide, and it is restored
             // before returning. Example: "bin\Debug\" in D:\P gives D:\P\bin\Debug\. An absolute
             // path comes back unchanged.
-            string ac=System.Environment.CurrentDirectory;
+            string oldDir=System.Environment.CurrentDirectory;
             System.Environment.CurrentDirectory= Path.GetDirectoryName(_ProjectPath);
             string outp = Path.GetFullPath(_path);
-            System.Environment.CurrentDirectory = ac;
+            System.Environment.CurrentDirectory = oldDir;
             return outp;
         }
         /// <summary>
@@ -488,12 +488,11 @@ namespace 开发辅助工具.Tools
         public static string Read_Prog(string exe,string cmd_text)
         {
             //根据设置执行命令行
-            string cmd = exe;
 
             System.Diagnostics.Process pr = new System.Diagnostics.Process();
             pr.StartInfo = new System.Diagnostics.ProcessStartInfo
             {
-                FileName = cmd,
+                FileName = exe,
                 Arguments = cmd_text,
                 UseShellExecute = false,
                 RedirectStandardInput = true,
@@ -508,10 +507,10 @@ namespace 开发辅助工具.Tools
           
             // Standard output is read to the end before waiting. Waiting first could stall once
             // the child fills the pipe buffer, because nothing would be draining it.
-            String translation = pr.StandardOutput.ReadToEnd();
+            String result = pr.StandardOutput.ReadToEnd();
             pr.WaitForExit(20000);
             pr.Close();
-            return translation;
+            return result;
 
         }
 

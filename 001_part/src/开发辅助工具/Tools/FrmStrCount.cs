@@ -17,19 +17,19 @@ namespace 开发辅助工具.Tools
         private void TxtFromCode_TextChanged(object sender, EventArgs e)
         {
             // This runs on every text change and recounts the whole string each time.
-            TotalCount jsl = new TotalCount();
+            TotalCount total = new TotalCount();
 
-            string ss = TxtFromCode.Text;
+            string text = TxtFromCode.Text;
 
-            int b, o1, o2, o3;
-            b = jsl.GetByteLength(ss, out o1, out o2, out o3);
+            int length, hanziCount, engCount, numCount;
+            length = total.GetByteLength(text, out hanziCount, out engCount, out numCount);
 
-            string content = "字节数:            " + b.ToString() + "个(汉字算两个字符)";
+            string content = "字节数:            " + length.ToString() + "个(汉字算两个字符)";
             // Length counts UTF-16 code units, so a character outside the BMP counts as two.
-            content += "\r\n字数:              " + ss.Length.ToString() + "个(汉字算一个字符)";
-            content += "\r\n汉字数:            " + o1.ToString() + "个(汉字算一个字符)";
-            content += "\r\n英文数量:          " + o2.ToString() + "个";
-            content += "\r\n数字数量:          " + o3.ToString() + "个";
+            content += "\r\n字数:              " + text.Length.ToString() + "个(汉字算一个字符)";
+            content += "\r\n汉字数:            " + hanziCount.ToString() + "个(汉字算一个字符)";
+            content += "\r\n英文数量:          " + engCount.ToString() + "个";
+            content += "\r\n数字数量:          " + numCount.ToString() + "个";
 
             // Read-only is lifted only around this assignment, then restored.
             highlightEditor1.ReadOnly = false;

@@ -24,7 +24,7 @@ namespace 开发辅助工具.Tools
         private void Convert()
         {
             StringBuilder str = new StringBuilder();
-            string level = "";
+            string format = "";
             if (RbStrToC.Checked)
             {
                 str.Append(" StringBuilder sb = new StringBuilder();\r\n");
@@ -32,12 +32,12 @@ namespace 开发辅助工具.Tools
                 // not a stray CR. For example, a"b + newline + c gives sb.Append("a\"b"); then
                 // sb.Append("c");.
                 str.Append(" sb.Append(\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\");\r\n sb.Append(\"") + "\");");
-                level = "c#";
+                format = "c#";
             }
             else if (RbStrToJS.Checked)
             {
                 str.Append("var sb=\"" + TxtFromCode.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\";\r\n sb=sb+\"") + "\";");
-                level = "js";
+                format = "js";
             }
             else if (RbStrToQuickJS.Checked)
             {
@@ -49,17 +49,17 @@ namespace 开发辅助工具.Tools
                 // "script".
                 str.Insert(0, "<script>\r\n");
                 str.Append("\r\n</script>");
-                level = "html";
+                format = "html";
             }
             else if (RbStrToASP.Checked)
             {
                 // Classic ASP escapes a quote by doubling it, and each line break becomes vbCrLf
                 // so it survives in the built string.
                 str.Append("sb=\"" + TxtFromCode.Text.Trim().Replace("\"", "\"\"").Replace("\r\n", "\n").Replace("\n", "\" & vbCrLf \r\nsb=sb & \"") + "\"");
-                level = "vb";
+                format = "vb";
             }
-            // level selects the highlighting language: c#, js, html or vb.
-            highlightEditor1.SetHightlightText(str.ToString(), level);
+            // format selects the highlighting language: c#, js, html or vb.
+            highlightEditor1.SetHighlightText(str.ToString(), format);
         }
         #endregion
 
@@ -87,16 +87,16 @@ namespace 开发辅助工具.Tools
         #region 双击编辑文字框
         private void TxtFromCode_DoubleClick(object sender, EventArgs e)
         {
-            var tabl = (galreNo.Controls.RichTextBox2)sender;
+            var richTextBox = (galreNo.Controls.RichTextBox2)sender;
             var frm = new FrmText()
             {
                 Icon = this.Icon
             };
-            frm.richTextBox1.Text = tabl.Text;
+            frm.richTextBox1.Text = richTextBox.Text;
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 // Setting Text raises TextChanged, which reruns Convert.
-                tabl.Text = frm.richTextBox1.Text;
+                richTextBox.Text = frm.richTextBox1.Text;
             }
             frm.Dispose();
         }
