@@ -107,7 +107,6 @@ namespace 开发辅助工具
             BtnSetting.Visible = LookIsShow;
             BtnCreateProject.Visible = LookIsShow;
             
-            ryCommonDb.DataProvider DataCommon = new ryCommonDb.DataProvider();
             ryCommonDb.IDbInterface DbIf = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
             if (DbIf.ConnDb(Obvitec_Db.User_SQLConn) == 1)
             {
@@ -128,23 +127,22 @@ namespace 开发辅助工具
 
         private void RySearch1_OnTextChanged(object sender, EventArgs e)
         {
-            string SearchText = "";
+            string where = "";
             // Empty text adds no filter, so every tool is listed. The parameter is still added but
             // unused.
             if (rySearch1.Text != "")
             { 
-                SearchText = " where (Name like @SearchText or Des like @SearchText or Keys like @SearchText or PY like @SearchText)"; 
+                where = " where (Name like @SearchText or Des like @SearchText or Keys like @SearchText or PY like @SearchText)"; 
             }
             tableModel1.Rows.Clear();
             tableModel1.Selections.Clear();
-            ryCommonDb.DataProvider DataCommon = new ryCommonDb.DataProvider();
             ryCommonDb.IDbInterface DbIf = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
             if (DbIf.ConnDb(Obvitec_Db.Sys_SQLConn) == 1)
             {
                 // The text is passed as a LIKE parameter with wildcards on both sides, not joined
                 // into the SQL.
                 DbIf.AddParameter("SearchText", "%" + rySearch1.Text+"%");
-                DataSet dataset = DbIf.ReadData("select * from Tools" + SearchText + " order by sort desc, addTime desc", DbIf.GetParameter());
+                DataSet dataset = DbIf.ReadData("select * from Tools" + where + " order by sort desc, addTime desc", DbIf.GetParameter());
                 for (int i = 0; i < dataset.Tables[0].Rows.Count; i++)
                 {
                     DataRow dr = dataset.Tables[0].Rows[i];

@@ -138,7 +138,7 @@ namespace 开发辅助工具
             MessageBoxOptions options = 0;//默认
 
             List<DialogResult> listResult = new List<DialogResult>();
-            string rBuuton = "";
+            string rButton = "";
             string rIcon = "";
             string rDefaultButton = "";
             string rOptions = "";
@@ -176,32 +176,32 @@ namespace 开发辅助工具
             if (RbBtnOK.Checked)
             {
                 buttons = MessageBoxButtons.OK;
-                rBuuton = "MessageBoxButtons.OK";
+                rButton = "MessageBoxButtons.OK";
             }
             else if (RbBtnOKCancel.Checked)
             {
                 buttons = MessageBoxButtons.OKCancel;
-                rBuuton = "MessageBoxButtons.OKCancel";
+                rButton = "MessageBoxButtons.OKCancel";
             }
             else if (RbBtnRetryCancel.Checked)
             {
                 buttons = MessageBoxButtons.RetryCancel;
-                rBuuton = "MessageBoxButtons.RetryCancel";
+                rButton = "MessageBoxButtons.RetryCancel";
             }
             else if (RbBtnAbortRetryIgnore.Checked)
             {
                 buttons = MessageBoxButtons.AbortRetryIgnore;
-                rBuuton = "MessageBoxButtons.AbortRetryIgnore";
+                rButton = "MessageBoxButtons.AbortRetryIgnore";
             }
             else if (RbBtnYesNo.Checked)
             {
                 buttons = MessageBoxButtons.YesNo;
-                rBuuton = "MessageBoxButtons.YesNo";
+                rButton = "MessageBoxButtons.YesNo";
             }
             else if (RbBtnYesNoCancel.Checked)
             {
                 buttons = MessageBoxButtons.YesNoCancel;
-                rBuuton = "MessageBoxButtons.YesNoCancel";
+                rButton = "MessageBoxButtons.YesNoCancel";
             }
 
             // Only enabled boxes count, because a disabled box keeps the Checked state it had
@@ -267,7 +267,7 @@ namespace 开发辅助工具
             }
 
 
-            DialogResult result = MessageBox.Show(sContent, sTitle, buttons, icon, defaultBtn, options);
+            MessageBox.Show(sContent, sTitle, buttons, icon, defaultBtn, options);
             string rstr = "MessageBox.Show(\"" + sContent + "\",\"" + sTitle + "\"";
             // Each of the four title/content combinations decides whether that argument is quoted
             // as a literal or written as a bare variable name.
@@ -291,17 +291,17 @@ namespace 开发辅助工具
             // MessageBox.Show("hi","T",MessageBoxButtons.OK,MessageBoxIcon.Information).
             if (rOptions != "")
             {
-                rstr = rstr + "," + rBuuton + "," + rIcon + "," + rDefaultButton + "," + rOptions + ")";
+                rstr = rstr + "," + rButton + "," + rIcon + "," + rDefaultButton + "," + rOptions + ")";
             }
             else if (rDefaultButton != "MessageBoxDefaultButton.Button1" && rOptions == "")
             {
-                rstr = rstr + "," + rBuuton + "," + rIcon + "," + rDefaultButton + ")";
+                rstr = rstr + "," + rButton + "," + rIcon + "," + rDefaultButton + ")";
             }
             else if (rDefaultButton == "MessageBoxDefaultButton.Button1"  && rOptions == "")
             {
-                rstr = rstr + "," + rBuuton + "," + rIcon + ")";
+                rstr = rstr + "," + rButton + "," + rIcon + ")";
             }
-            else if (rBuuton == "MessageBoxButtons.OK" && rIcon == "MessageBoxIcon.None" && rDefaultButton == "MessageBoxDefaultButton.Button1" && rOptions == "")
+            else if (rButton == "MessageBoxButtons.OK" && rIcon == "MessageBoxIcon.None" && rDefaultButton == "MessageBoxDefaultButton.Button1" && rOptions == "")
             {
                 rstr = rstr + ")";
             }else
@@ -345,7 +345,7 @@ namespace 开发辅助工具
             // These strings must match the case labels in LoadPram exactly. A value that no case
             // matches is ignored there, and the designer default stays selected.
             storage.SetAttrValue("Icon", rIcon);
-            storage.SetAttrValue("Btn", rBuuton);
+            storage.SetAttrValue("Btn", rButton);
             storage.SetAttrValue("Default_Btn",  rDefaultButton);
             storage.SetAttrValue("TopMost", ChkTopMost.Checked);
 

@@ -35,7 +35,7 @@ namespace 开发辅助工具.Manager
             this.label3 = new System.Windows.Forms.Label();
             this.TxtReferenceDll = new galreNo.TextBoxEx2();
             this.label2 = new System.Windows.Forms.Label();
-            this.BtnChapeBasePath = new galreNo.ButtonEx();
+            this.BtnCshapeBasePath = new galreNo.ButtonEx();
             this.TxtCshapeBasePath = new galreNo.TextBoxEx2();
             this.label1 = new System.Windows.Forms.Label();
             this.BtnOK = new galreNo.ButtonEx();
@@ -74,7 +74,7 @@ namespace 开发辅助工具.Manager
             this.tabPage1.Controls.Add(this.label3);
             this.tabPage1.Controls.Add(this.TxtReferenceDll);
             this.tabPage1.Controls.Add(this.label2);
-            this.tabPage1.Controls.Add(this.BtnChapeBasePath);
+            this.tabPage1.Controls.Add(this.BtnCshapeBasePath);
             this.tabPage1.Controls.Add(this.TxtCshapeBasePath);
             this.tabPage1.Controls.Add(this.label1);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
@@ -197,16 +197,16 @@ namespace 开发辅助工具.Manager
             this.label2.TabIndex = 3;
             this.label2.Text = "C# 引用dll路径";
             // 
-            // BtnChapeBasePath
+            // BtnCshapeBasePath
             // 
-            this.BtnChapeBasePath.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(76)))), ((int)(((byte)(95)))));
-            this.BtnChapeBasePath.Location = new System.Drawing.Point(515, 22);
-            this.BtnChapeBasePath.Name = "BtnChapeBasePath";
-            this.BtnChapeBasePath.Size = new System.Drawing.Size(69, 27);
-            this.BtnChapeBasePath.TabIndex = 2;
-            this.BtnChapeBasePath.Text = "浏览";
-            this.BtnChapeBasePath.UseVisualStyleBackColor = true;
-            this.BtnChapeBasePath.Click += new System.EventHandler(this.BtnChapeBasePath_Click);
+            this.BtnCshapeBasePath.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(76)))), ((int)(((byte)(95)))));
+            this.BtnCshapeBasePath.Location = new System.Drawing.Point(515, 22);
+            this.BtnCshapeBasePath.Name = "BtnCshapeBasePath";
+            this.BtnCshapeBasePath.Size = new System.Drawing.Size(69, 27);
+            this.BtnCshapeBasePath.TabIndex = 2;
+            this.BtnCshapeBasePath.Text = "浏览";
+            this.BtnCshapeBasePath.UseVisualStyleBackColor = true;
+            this.BtnCshapeBasePath.Click += new System.EventHandler(this.BtnCshapeBasePath_Click);
             // 
             // TxtCshapeBasePath
             // 
@@ -323,7 +323,7 @@ namespace 开发辅助工具.Manager
 
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private galreNo.ButtonEx BtnChapeBasePath;
+        private galreNo.ButtonEx BtnCshapeBasePath;
         private galreNo.TextBoxEx2 TxtCshapeBasePath;
         private System.Windows.Forms.Label label1;
         private galreNo.ButtonEx BtnOK;

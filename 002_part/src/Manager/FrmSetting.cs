@@ -16,7 +16,7 @@ namespace 开发辅助工具.Manager
             InitializeComponent();
         }
 
-        private void BtnChapeBasePath_Click(object sender, EventArgs e)
+        private void BtnCshapeBasePath_Click(object sender, EventArgs e)
         {
             // Browsing starts from the path already entered.
             this.folderBrowserDialog1.SelectedPath = this.TxtCshapeBasePath.Text;
@@ -59,7 +59,6 @@ namespace 开发辅助工具.Manager
             s.SetAttrValue("ReactorPath", this.TxtReactorPath.Text);
             s.SetAttrValue("WinRARPath", this.TxtWinRARPath.Text);
                         
-            DataProvider dp = new DataProvider();
 
             IDbInterface IDB = Obvitec_Db.CreateDataProvider(Obvitec_Db.dataType);
 

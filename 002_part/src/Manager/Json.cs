@@ -42,7 +42,7 @@ namespace 开发辅助工具.Manager
         {
             try
             {
-                JArray JAP = JArray.Parse(str);
+                JArray.Parse(str);
                 return true;
             }
             catch

@@ -58,7 +58,6 @@ namespace 开发辅助工具.Manager
         /// </summary>
         public static void CreateSysTable()
         {
-            var mDataProvider = new DataProvider();
             IDbInterface db = CreateDataProvider(Obvitec_Db.dataType);
             var n = db.ConnDb(Obvitec_Db.Sys_SQLConn);
             if (n == 1)
@@ -83,7 +82,6 @@ namespace 开发辅助工具.Manager
         /// </summary>
         public static void CreateUserTable()
         {
-            var mDataProvider = new DataProvider();
             IDbInterface db = CreateDataProvider(dataType);
             var n = db.ConnDb(User_SQLConn);
             if (n == 1)

@@ -33,10 +33,10 @@ namespace 开发辅助工具.Manager
             XmlDocument xml = new XmlDocument();
             xml.Load(xml_path);
 
-            XmlNodeList ok2 = xml.SelectNodes("Reactor_Project/Assembly");
-            for (int index = 0; index < ok2.Count; index++)
+            XmlNodeList xmlNode = xml.SelectNodes("Reactor_Project/Assembly");
+            for (int index = 0; index < xmlNode.Count; index++)
             {
-                ok2[index].ParentNode.RemoveChild(ok2[index]);
+                xmlNode[index].ParentNode.RemoveChild(xmlNode[index]);
             }
 
             var Main_Assembly = xml.SelectSingleNode("Reactor_Project/Main_Assembly");

@@ -44,10 +44,10 @@ namespace 开发辅助工具.Manager
             var n = db.ConnDb(Obvitec_Db.User_SQLConn);
             if (n == 1)
             {
-                var ok = db.ReadData("select * from Settings where name='Setting'");
-                if (mDataProvider.HaveData(ok))
+                var ds = db.ReadData("select * from Settings where name='Setting'");
+                if (mDataProvider.HaveData(ds))
                 {
-                    var dr = mDataProvider.GetData(ok);
+                    var dr = mDataProvider.GetData(ds);
 
                     var st = new ryCommon.Storage(dr["value"].ToString());
                     st.SelectNodeBySet();
@@ -208,11 +208,11 @@ namespace 开发辅助工具.Manager
 
             void upd(string _path)
             {
-                var dlls = Directory.GetFiles(_path, "*.csproj");
+                var projects = Directory.GetFiles(_path, "*.csproj");
 
-                for (var i = 0; i < dlls.Length; i++)
+                for (var i = 0; i < projects.Length; i++)
                 {
-                    SetCSproj(dlls[i], "");
+                    SetCSproj(projects[i], "");
                 }
 
                 var tmp = Directory.GetDirectories(_path);
@@ -235,8 +235,8 @@ namespace 开发辅助工具.Manager
             if (_project_Eng_name != "")
             {
                 //修改 工程需要
-                UpdateReferences("d:Project//d:PropertyGroup//d:RootNamespace", _project_Eng_name.Replace(" ", ""));
-                UpdateReferences("d:Project//d:PropertyGroup//d:AssemblyName", _project_Eng_name.Replace(" ", ""));
+                SetNodeValue("d:Project//d:PropertyGroup//d:RootNamespace", _project_Eng_name.Replace(" ", ""));
+                SetNodeValue("d:Project//d:PropertyGroup//d:AssemblyName", _project_Eng_name.Replace(" ", ""));
             }
 
             // The old Debug output path is read before it is overwritten, with a trailing
@@ -247,8 +247,8 @@ namespace 开发辅助工具.Manager
 
             if (ChangedOutputPath)
             {
-                UpdateReferences("d:Project//d:PropertyGroup[2]//d:OutputPath", BinFolder.TrimEnd('\\') + "\\Debug\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\"));
-                UpdateReferences("d:Project//d:PropertyGroup[3]//d:OutputPath", BinFolder.TrimEnd('\\') + "\\Release\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\"));
+                SetNodeValue("d:Project//d:PropertyGroup[2]//d:OutputPath", BinFolder.TrimEnd('\\') + "\\Debug\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\"));
+                SetNodeValue("d:Project//d:PropertyGroup[3]//d:OutputPath", BinFolder.TrimEnd('\\') + "\\Release\\" + (_project_Eng_name == "" ? "" : _project_Eng_name + "\\"));
             }
 
             if (outputpath == "\\")
@@ -354,7 +354,7 @@ namespace 开发辅助工具.Manager
             void ChangeReference(string reference_name, string dll_path)
             {
                 ProjectReference_list[index].ParentNode.RemoveChild(ProjectReference_list[index]);
-                var dllRef = xml.SelectSingleNode("d:Project//d:ItemGroup", xmlnsm);
+                var itemGroup = xml.SelectSingleNode("d:Project//d:ItemGroup", xmlnsm);
 
                 // Create 一个 Reference Node
                 XmlNode node = xml.CreateElement("Reference");
@@ -365,7 +365,7 @@ namespace 开发辅助工具.Manager
                 // 将 child node增加到 Node
                 node.AppendChild(node2);
 
-                dllRef.AppendChild(node);
+                itemGroup.AppendChild(node);
 
                 XmlElement sx = (XmlElement)node;
                 sx.SetAttribute("Include", reference_name);
@@ -377,13 +377,12 @@ namespace 开发辅助工具.Manager
 
                 if (xn2 != null)
                 {
-                    string value = xn2.InnerText;
-                    return value;
+                    return xn2.InnerText;
                 }
                 return "";
             }
 
-            bool UpdateReferences(string xpath, string value)
+            bool SetNodeValue(string xpath, string value)
             {
                 XmlNode xn2 = xml.SelectSingleNode(xpath, xmlnsm);
 
@@ -407,16 +406,16 @@ namespace 开发辅助工具.Manager
 
             if (File.Exists(AssemblyInfo_Path))
             {
-                var text2 = RyFiles.ReadAllLines(AssemblyInfo_Path);
-                for (var i = 0; i < text2.Length; i++)
+                var lines = RyFiles.ReadAllLines(AssemblyInfo_Path);
+                for (var i = 0; i < lines.Length; i++)
                 {
-                    if (text2[i].StartsWith("//"))
+                    if (lines[i].StartsWith("//"))
                     {
                         continue;
                     }
-                    if (text2[i].StartsWith("[assembly: AssemblyVersion"))
+                    if (lines[i].StartsWith("[assembly: AssemblyVersion"))
                     {
-                        return text2[i].GetStr("AssemblyVersion(\"", "\")");
+                        return lines[i].GetStr("AssemblyVersion(\"", "\")");
                     }
                 }
                 return "";
@@ -432,20 +431,20 @@ namespace 开发辅助工具.Manager
         public static VerInfo GetVerInfo(string AssemblyInfo_Path)
         {
             var info = new VerInfo();
-            var text2 = RyFiles.ReadAllLines(AssemblyInfo_Path);
-            for (var i = 0; i < text2.Length; i++)
+            var lines = RyFiles.ReadAllLines(AssemblyInfo_Path);
+            for (var i = 0; i < lines.Length; i++)
             {
-                if (text2[i].StartsWith("//"))
+                if (lines[i].StartsWith("//"))
                 {
                     continue;
                 }
                 // VerInfo's fields are the attribute names without "Assembly", so
                 // [assembly: AssemblyFileVersion("1.0")] fills FileVersion. Other attributes
                 // match no field and are passed over.
-                var name = text2[i].GetStr("[assembly: Assembly", "(\"");
+                var name = lines[i].GetStr("[assembly: Assembly", "(\"");
                 if (name != "")
                 {
-                    typeof(VerInfo).GetProperty(name)?.SetValue(info, text2[i].GetStr("(\"", "\")]"));
+                    typeof(VerInfo).GetProperty(name)?.SetValue(info, lines[i].GetStr("(\"", "\")]"));
                 }
             }
             return info;
@@ -537,13 +536,13 @@ namespace 开发辅助工具.Manager
         {
             if (File.Exists(AssemblyInfo_Path))
             {
-                var text2 = RyFiles.ReadAllLines(AssemblyInfo_Path);
+                var lines = RyFiles.ReadAllLines(AssemblyInfo_Path);
                 var text = "";
                 var Revision_Ver = DateTime.Now.ToString("yyMM");
                 var Build_Ver = DateTime.Now.ToString("dd00");
-                for (var i = 0; i < text2.Length; i++)
+                for (var i = 0; i < lines.Length; i++)
                 {
-                    var item = text2[i];
+                    var item = lines[i];
 
                     if (item.IndexOf("[assembly: AssemblyVersion(\"") == 0)
                     {
@@ -615,13 +614,13 @@ namespace 开发辅助工具.Manager
         public int GetByteLength(string s, out int HanziCount, out int engCount, out int NumCount)
         {
             var len = 0;
-            var clength = s.ToCharArray();
+            var chars = s.ToCharArray();
             HanziCount = 0;
             engCount = 0;
             NumCount = 0;
-            for (var i = 0; i < clength.Length; i++)
+            for (var i = 0; i < chars.Length; i++)
             {
-                int number = clength[i];
+                int number = chars[i];
                 if (number >= 0x4e00 && number <= 0x9fa5)
                 {
                     len += 2;

@@ -21,27 +21,27 @@ namespace 开发辅助工具.Tools
             // All rows are rebuilt on every color change. The order of the calls below sets the
             // row order.
             this.tableModel1.Rows.Clear();
-            ac("RGB颜色值", "rgb(" + c.R + "," + c.G + "," + c.B + ")");
-            ac("RGBA颜色值", "rgba(" + c.R + "," + c.G + "," + c.B + "," + c.A + ")","HTML5、CSS3常用");
+            AddRow("RGB颜色值", "rgb(" + c.R + "," + c.G + "," + c.B + ")");
+            AddRow("RGBA颜色值", "rgba(" + c.R + "," + c.G + "," + c.B + "," + c.A + ")","HTML5、CSS3常用");
             // Alpha comes first here, so opaque red gives #FFFF0000. The plain hex row drops alpha
             // and gives #FF0000.
-            ac("ARGB颜色值", string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", c.A, c.R, c.G, c.B), "android常用");
-            ac("16进制颜色值", string.Format("#{0:X2}{1:X2}{2:X2}", c.R, c.G, c.B));
+            AddRow("ARGB颜色值", string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", c.A, c.R, c.G, c.B), "android常用");
+            AddRow("16进制颜色值", string.Format("#{0:X2}{1:X2}{2:X2}", c.R, c.G, c.B));
             // Hue and saturation come from Color itself, but lightness is hsl.L divided by 255, so
             // an L of 128 shows as 50.20%.
-            ac("HSL颜色值", "hsl(" + c.GetHue().ToString("0.00") + "," + c.GetSaturation().ToString("0.00%") + "," + ((decimal)hsl.L/255).ToString("0.00%") +  ")");
+            AddRow("HSL颜色值", "hsl(" + c.GetHue().ToString("0.00") + "," + c.GetSaturation().ToString("0.00%") + "," + ((decimal)hsl.L/255).ToString("0.00%") +  ")");
             // S and V are shown as 0–1 fractions, not percentages like the HSL row.
-            ac("HSV颜色值", "hsv(" + c.GetHue().ToString("0.00") + "," + ((decimal)hsv.S / 255).ToString("0.00") + "," +((decimal)hsv.V/255).ToString("0.00") + ")");
+            AddRow("HSV颜色值", "hsv(" + c.GetHue().ToString("0.00") + "," + ((decimal)hsv.S / 255).ToString("0.00") + "," +((decimal)hsv.V/255).ToString("0.00") + ")");
             double cyan = 0, magenta = 0, yellow = 0, black = 0;
             galreNo.ColorHelper.RGB2CMYK(rgb,ref cyan,ref magenta,ref yellow,ref black);
-            ac("CMYK", ryCommon.VarExtension.ToInt(cyan).ToString() + "," + ryCommon.VarExtension.ToInt(magenta).ToString() + "," + ryCommon.VarExtension.ToInt(yellow).ToString() + "," + ryCommon.VarExtension.ToInt(black).ToString(),"印刷四色模式");
+            AddRow("CMYK", ryCommon.VarExtension.ToInt(cyan).ToString() + "," + ryCommon.VarExtension.ToInt(magenta).ToString() + "," + ryCommon.VarExtension.ToInt(yellow).ToString() + "," + ryCommon.VarExtension.ToInt(black).ToString(),"印刷四色模式");
             double X = 0, Y = 0, Z = 0;
             galreNo.ColorHelper.RGB2XYZ(rgb, ref X, ref Y, ref Z);
-            ac("XYZ", X.ToString("0.000")+","+Y.ToString("0.000")+","+Z.ToString("0.000"),"D65/2°");
+            AddRow("XYZ", X.ToString("0.000")+","+Y.ToString("0.000")+","+Z.ToString("0.000"),"D65/2°");
 
             double lightness = 0, ratioX = 0, ratioY = 0;
             galreNo.ColorHelper.RGB2Yxy(rgb, ref lightness, ref ratioX, ref ratioY);
-            ac("Yxy", lightness.ToString("0.000") + "," + ratioX.ToString("0.000") + "," + ratioY.ToString("0.000"), "D65/2°");
+            AddRow("Yxy", lightness.ToString("0.000") + "," + ratioX.ToString("0.000") + "," + ratioY.ToString("0.000"), "D65/2°");
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace 开发辅助工具.Tools
         /// </summary>
         /// <param name="title"></param>
         /// <param name="value"></param>
-        private void ac(string title, string value,string des = "")
+        private void AddRow(string title, string value,string des = "")
         {
             XPTable.Models.Row row = new XPTable.Models.Row();
             row.Tag = "";

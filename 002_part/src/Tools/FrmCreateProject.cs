@@ -42,9 +42,9 @@ namespace 开发辅助工具.Tools
         {
             Row row = new Row() { Tag = "" };
             row.Cells.Add(new Cell(name));
-            Cell cell2 = new Cell(path);
-            cell2.ForeColor = Color.Gray;
-            row.Cells.Add(cell2);
+            Cell cell = new Cell(path);
+            cell.ForeColor = Color.Gray;
+            row.Cells.Add(cell);
             this.tableModel1.Rows.Add(row);
         }
         void FrmCreateProject_ElevatedDragDrop(object sender, ElevatedDragDropArgs e)
@@ -158,13 +158,13 @@ namespace 开发辅助工具.Tools
                 }
                 if (!File.Exists(fullfolder + "\\Bin\\混淆_Release.nrproj"))
                 {
-                    List<string> debugs = new List<string>() { 
+                    List<string> releases = new List<string>() { 
                     @"Release\" + projectengname + @"\"+projectengname+".exe", 
                     @"Release\" + projectengname + @"\MyDb.dll",
                     @"Release\" + projectengname + @"\MyDb_SQLite.dll", 
                     @"Release\" + projectengname + @"\ryUpdate.dll", 
                     @"Release\" + projectengname + @"\galreNo.dll" };
-                    reactor.Save(fullfolder + "\\Bin\\混淆_Release.nrproj", debugs);
+                    reactor.Save(fullfolder + "\\Bin\\混淆_Release.nrproj", releases);
                 }
             }
 
@@ -207,11 +207,11 @@ namespace 开发辅助工具.Tools
                     assemblyData = assemblyData.Replace("@AssemblyProduct", projectengname);
                     assemblyData = assemblyData.Replace("@Copyright", "Copyright 2010-2019");
                     RyFiles.WriteAllText(projectpath + @"\Properties\AssemblyInfo.cs", assemblyData, Encoding.UTF8);
-                    var reesoruceData = RyFiles.ReadAllText(projectpath + @"\Properties\Resources.Designer.cs");
+                    var resourceData = RyFiles.ReadAllText(projectpath + @"\Properties\Resources.Designer.cs");
                     // The English name may contain spaces but a namespace cannot, so they are
                     // removed here. "My Tool" gives "MyTool.Properties".
-                    reesoruceData = reesoruceData.Replace("Obvitec_Project.Properties", projectengname.Replace(" ", "") + ".Properties");
-                    RyFiles.WriteAllText(projectpath + @"\Properties\Resources.Designer.cs", reesoruceData, Encoding.UTF8);
+                    resourceData = resourceData.Replace("Obvitec_Project.Properties", projectengname.Replace(" ", "") + ".Properties");
+                    RyFiles.WriteAllText(projectpath + @"\Properties\Resources.Designer.cs", resourceData, Encoding.UTF8);
                     var formData = RyFiles.ReadAllText(projectpath + @"\frmmain.Designer.cs");
                     formData = formData.Replace("Obvitec_Project.Properties", projectengname.Replace(" ", "") + ".Properties");
                     RyFiles.WriteAllText(projectpath + @"\frmmain.Designer.cs", formData, Encoding.UTF8);

@@ -91,7 +91,7 @@ namespace 开发辅助工具.Tools {
             }
         }
 
-        public string get_uft8(string unicodeString) {
+        public string get_utf8(string unicodeString) {
             UTF8Encoding utf8 = new UTF8Encoding();
             Byte[] encodedBytes = utf8.GetBytes(unicodeString);
             String decodedString = utf8.GetString(encodedBytes);
@@ -145,13 +145,13 @@ namespace 开发辅助工具.Tools {
         }
 
         private void TxtFromCode_DoubleClick(object sender, EventArgs e) {
-            TextBoxEx2 TxtCode = (TextBoxEx2)sender;
+            TextBoxEx2 textBox = (TextBoxEx2)sender;
             FrmText f = new FrmText();
             f.Icon = Icon;
-            f.richTextBox1.Text = TxtCode.Text;
+            f.richTextBox1.Text = textBox.Text;
             // The edited text is copied back only on OK.
             if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                TxtCode.Text = f.richTextBox1.Text;
+                textBox.Text = f.richTextBox1.Text;
             }
             f.Dispose();
         }

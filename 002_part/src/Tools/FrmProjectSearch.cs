@@ -19,10 +19,10 @@ namespace 开发辅助工具.Tools
         private void FrmProjectSearch_Load(object sender, EventArgs e)
         {
             // Hooked up in Load, once the text box has a window handle.
-            RyFiles.AddDropDrag(TxtFolder.Handle).ElevatedDragDrop += FrmCreateProject_ElevatedDragDrop;
+            RyFiles.AddDropDrag(TxtFolder.Handle).ElevatedDragDrop += FrmProjectSearch_ElevatedDragDrop;
         }
 
-        private void FrmCreateProject_ElevatedDragDrop(object sender, ElevatedDragDropArgs e)
+        private void FrmProjectSearch_ElevatedDragDrop(object sender, ElevatedDragDropArgs e)
         {
             // Only the first dropped item is used.
             TxtFolder.Text = e.Files[0];

@@ -33,8 +33,8 @@ namespace 开发辅助工具.Tools
                 barcodeWriter.Options.Height = height;
                 barcodeWriter.Options.Width = width;
                 barcodeWriter.Options.Margin = 0;
-                var writer = barcodeWriter.Encode(strMessage);
-                bitmap = barcodeWriter.Write(writer);
+                var matrix = barcodeWriter.Encode(strMessage);
+                bitmap = barcodeWriter.Write(matrix);
                 Bitmap img1 = (Bitmap)ryCommon.RyFiles.LoadPicFromFile(Application.StartupPath + "\\mod\\qr_bg.jpg");
                 Graphics g1 = Graphics.FromImage(img1);
                 g1.DrawImage(bitmap, new Rectangle(25, 25, img1.Width - 50, img1.Height - 50));
@@ -132,8 +132,8 @@ namespace 开发辅助工具.Tools
         }
         private void BtnCapture_Click(object sender, EventArgs e)
         {
-            _SCREEN_CAPTURE.ScreenCapture my = new _SCREEN_CAPTURE.ScreenCapture();
-            var img = my.StartCapture(false);
+            _SCREEN_CAPTURE.ScreenCapture capture = new _SCREEN_CAPTURE.ScreenCapture();
+            var img = capture.StartCapture(false);
             if (img != null)
             {
                 try
@@ -146,7 +146,7 @@ namespace 开发辅助工具.Tools
                 }
                 catch (Exception)
                 {
-                    SetResaultResult1();
+                    SetResultResult();
                     MessageBox.Show("解析二维码失败。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -169,11 +169,6 @@ namespace 开发辅助工具.Tools
         #region 其他
 
         void SetResultResult()
-        {
-            pictureBox2.Image = null;
-            TxtToResult.Text = "";
-        }
-        void SetResaultResult1()
         {
             pictureBox2.Image = null;
             TxtToResult.Text = "";

@@ -42,7 +42,7 @@ namespace 开发辅助工具.Tools
                 TabTxtResult.Text = "普通结果(正在读取)";
 
                 Boolean UserIgnoreCase = ChkIgnoreCase.Checked;
-                Boolean GlobalTag = ChkMultiline.Checked;
+                Boolean isMultiline = ChkMultiline.Checked;
                 // The pattern is used untrimmed; Trim serves only the empty check, so leading and
                 // trailing spaces stay part of the pattern.
                 string txtMatch = RySearchRegex.Text;
@@ -56,7 +56,7 @@ namespace 开发辅助工具.Tools
                     {
                         options = RegexOptions.IgnoreCase;
                     }
-                    if (GlobalTag)
+                    if (isMultiline)
                     {
                         options |= RegexOptions.Multiline;
                     }

@@ -29,8 +29,7 @@ namespace 开发辅助工具.Tools
             string TXT = TxtFromCode.Text;
             int length, CnLength, EngLength, NumberLength;
             length = total.GetByteLength(TXT, out CnLength, out EngLength, out NumberLength);
-            string textResult = "";
-            textResult = "字节数:            " + length.ToString() + "个(汉字算两个字符)";
+            string textResult = "字节数:            " + length.ToString() + "个(汉字算两个字符)";
             // Length counts UTF-16 code units, so a character outside the Basic Multilingual Plane
             // counts as two here.
             textResult = textResult + "\r\n" + "字数:              " + TXT.Length.ToString() + "个(汉字算一个字符)";

@@ -37,10 +37,7 @@ namespace mivoVio.hezuo
             // Handlers do nothing when the menu was opened over any other kind of control.
             if (!(SourceControl is ICSharpCode.TextEditor.TextEditorControl text)) { return; }
             XmlPad.FindAndReplaceForm frm = new XmlPad.FindAndReplaceForm();
-            ICSharpCode.TextEditor.TextEditorControl findControl = text as ICSharpCode.TextEditor.TextEditorControl;
-            if (findControl == null)
-                return;
-            frm.ShowFor(findControl, false);
+            frm.ShowFor(text, false);
             frm.ReplaceMode = false;
         }
 
@@ -123,7 +120,7 @@ namespace mivoVio.hezuo
         /// Runs each time the menu opens, so item states reflect the current selection and
         /// read-only flag rather than those at construction.
         /// </summary>
-        private void ContextMenuStripRichText_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void ContextMenuStripHighlightText_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (!(SourceControl is ICSharpCode.TextEditor.TextEditorControl text)) { return; }
 
@@ -165,7 +162,7 @@ namespace mivoVio.hezuo
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripRichText_Opening);
+            this.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStripHighlightText_Opening);
             this.ResumeLayout(false);
         }
     }

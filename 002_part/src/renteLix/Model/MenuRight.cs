@@ -164,19 +164,19 @@ namespace renteLix.Model
             // answered above; it is set back to true after the loop, so the flag always ends true
             // whatever it was before.
             Obvitec_Db.IsCloseConfirm = false;
-            DockContentCollection us = SourceContent.DockPanel.Contents;
+            DockContentCollection contents = SourceContent.DockPanel.Contents;
             // Index advances only when the tab is kept; a Close removes that content from the
             // collection and shifts the next one down to index i, so i++ after a close would skip
             // a tab. A tab that cancels its own closing stays, and is stepped over.
-            for (int i = 0; i < us.Count; )
+            for (int i = 0; i < contents.Count; )
             {
                 // Only document tabs are closed; docked tool windows stay, and so does the active
                 // content, which this menu treats as the tab it was opened on.
-                if ((us[i].DockHandler.DockState == DockState.Document) && (SourceContent.Pane.ActiveContent != us[i]))
+                if ((contents[i].DockHandler.DockState == DockState.Document) && (SourceContent.Pane.ActiveContent != contents[i]))
                 {
-                    int count = us.Count;
-                    us[i].DockHandler.Close();
-                    if (us.Count == count)
+                    int count = contents.Count;
+                    contents[i].DockHandler.Close();
+                    if (contents.Count == count)
                     {
                         i++;
                     }
